@@ -1,5 +1,5 @@
 using DevExpress.XtraReports.UI;
-using InvRestClasses;
+using static GalviZa.InvRestClasses;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -47,7 +47,7 @@ namespace GalviZa
             InvDGTB.IsInventory = true;
 
             pnlInventory.Controls.Add(InvDGTB);
-            SelectedBranchConnString = MelvinixCore.clsDashBoard.GetConnection(out ServerPortIsAvailable1);
+            SelectedBranchConnString = MelvinixCore.clsDashBoard.GetConnection(ref ServerPortIsAvailable1);
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using InvRestClasses;
+using static GalviZa.InvRestClasses;
 
 namespace GalviZa
 {
