@@ -1267,6 +1267,39 @@ namespace GalviZa
         }
 
         /// <summary>
+        /// Lists the local inventory items whose stock on hand plus on order is at or below their
+        /// re-order point as order lines: the re-order quantity at the last received cost, the
+        /// item's first warehouse, and its supplier's number and name from the local supplier
+        /// table, sorted by supplier name and then item code.
+        /// </summary>
+        public static List<WLOrderList> GetSuggestedOrders()
+        {
+            List<WLOrderList> OrderList = new List<WLOrderList>();
+
+            using (MelvinixDataContext FDC = new MelvinixDataContext())
+            using (BranchDataContext BDCDB = new BranchDataContext())
+            {
+                List<Inventory> LowStock = FDC.Inventories.Where(x => x.OnHandQty + x.OnOrderQty <= x.ReOrderPoint).ToList();
+
+                foreach (Inventory Inv in LowStock)
+                {
+                    WLOrderList OL = new WLOrderList();
+                    OL.Itemcode = Inv.PartNumber;
+                    OL.Description = Inv.Description;
+                    OL.Quantity = Inv.ReOrderQty;
+                    OL.Price = Inv.LastReceivedCost;
+                    OL.Total = OL.Quantity * OL.Price;
+                    OL.WareHouse = FDC.InventoryWarehouses.Where(x => x.PartNumber == Inv.PartNumber).Select(x => x.WareHouse).FirstOrDefault();
+                    OL.SupplierNumber = Inv.Supplier;
+                    OL.SupplierName = BDCDB.SupplierBs.Where(x => x.SupplierNumber == Inv.Supplier).Select(x => x.SupplierName).FirstOrDefault();
+                    OrderList.Add(OL);
+                }
+            }
+
+            return OrderList.OrderBy(x => x.SupplierName).ThenBy(x => x.Itemcode).ToList();
+        }
+
+        /// <summary>
         /// Copies a wish-list item into local inventory from the analysis AnalizeWLItem returned,
         /// then marks wish-list row WLId as processed. A part number already present locally,
         /// compared ignoring case and surrounding spaces, is only marked processed. AI.Inv and

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using MelvinixMyBonus;
@@ -256,6 +257,34 @@ namespace GalviZa
             // ShowDialog blocks until the form closes, so the reload picks up any promotion added
             // there.
             LoadPromList();
+        }
+
+        #endregion
+
+        #region LoadPromList, SetSpinEdit
+
+        /// <summary>
+        /// Fills bsPromotion with this branch's promotions from a fresh data context, so a change
+        /// that was not saved (a refused deactivation) is not shown.
+        /// </summary>
+        private void LoadPromList()
+        {
+            using (MelvinixDataContext dc = new MelvinixDataContext())
+            {
+                bsPromotion.DataSource = dc.Promotions.OrderBy(x => x.Id).ToList();
+            }
+        }
+
+        /// <summary>
+        /// A percentage ("PERV") runs from 0 to 100; an amount or a price from 0 up.
+        /// </summary>
+        private void SetSpinEdit()
+        {
+            bool percentage = SelectedPromCaclMethod == "PERV";
+            sePercentage.Properties.MinValue = 0;
+            sePercentage.Properties.MaxValue = percentage ? 100 : 1000000;
+            sePercentage.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            sePercentage.Properties.DisplayFormat.FormatString = percentage ? "{0:N2} %" : "{0:N2}";
         }
 
         #endregion

@@ -78,7 +78,7 @@ namespace GalviZa
             Cmthds = new List<MelvinixMyBonus.clsPromotions.ListValue>();
             Cmthds = MelvinixMyBonus.clsPromotions.GetCalcMethods();
             bsCalcMethods.DataSource = Cmthds;
-
+            LoadPromList();
 
         }
 

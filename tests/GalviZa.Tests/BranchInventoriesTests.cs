@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using GalviZa;
+using GalviZa.Controls;
+using MelvinixDataLib;
+using Xunit;
+using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
+using static GalviZa.Tests.InventoryViewDriver;
+
+namespace GalviZa.Tests
+{
+    /// <summary>
+    /// Advanced Branch Inventories view and frmBranchInventorySearchBasic, driven through their
+    /// buttons under Xvfb against the SQL stand-in (rows V2-* of tests/data/*.views2.sql).
+    /// </summary>
+    public class BranchInventoriesTests
+    {
+        static List<clsBranchInventory.AdvBranchItem> Search(object view, string searchButton)
+        {
+            Field<TextEdit>(view, "txtFilterString").Text = "V2-";
+            Field<RadioGroup>(view, "rgFilterBy").SelectedIndex = 1;
+            Click(view, searchButton);
+            var bs = Field<BindingSource>(view, "bsAdvBranchItem");
+            Assert.True(PumpUntil(() => bs.DataSource is List<clsBranchInventory.AdvBranchItem> && !Field<System.ComponentModel.BackgroundWorker>(view, "bgwLoadInventory").IsBusy));
+            return (List<clsBranchInventory.AdvBranchItem>)bs.DataSource;
+        }
+
+        [Fact]
+        public void Search_lists_the_branch_rows_with_aliases_and_IsLocal()
+        {
+            Sta(() => Host(new ctrlAdvancedBranchInventories(), view =>
+            {
+                var rows = Search(view, "btnSearch");
+
+                Assert.Equal(new[] { "V2-A100/2", "V2-B200/2", "V2-C300/1", "V2-C300/2", "V2-D400/2" }, rows.Select(x => x.ItemCode + "/" + x.BranchID));
+                Assert.Equal(new[] { false, false, true, true, false }, rows.Select(x => x.IsLocal));
+                var shirt = rows[1];
+                Assert.Equal("Branch Two", shirt.BranchName);
+                Assert.Equal(new[] { "V2-B200-W:WHITE:34", "V2-B200-K:BLACK:36" }, shirt.IA.Select(a => a.Alias + ":" + a.Colour + ":" + a.AltSelling));
+                var grid = Field<GridView>(view, "gvMaster");
+                Assert.Equal(5, grid.RowCount);
+                grid.FocusedRowHandle = 1;
+                Assert.Equal(2, Field<GridView>(view, "gvAliases").RowCount);
+            }));
+        }
+
+        [Fact]
+        public void New_products_are_items_this_branch_lacks_created_within_the_months_chosen()
+        {
+            Sta(() => Host(new ctrlAdvancedBranchInventories(), view =>
+            {
+                Search(view, "btnSearch");
+                var months = Field<RadioGroup>(view, "rgNewProdMonths");
+                var bs = Field<BindingSource>(view, "bsNewProducts");
+                var found = new List<string>();
+                foreach (int index in new[] { 0, 1, 3 })
+                {
+                    months.SelectedIndex = index;
+                    Click(view, "btnNewProducts");
+                    found.Add(string.Join(",", ((List<clsBranchInventory.NewProducts>)bs.DataSource).Select(x => x.ItemCode)));
+                }
+                // 1 month: A100 (10 days); 3 months: and B200 (60 days); D400 is two years old, C300 is stocked here.
+                Assert.Equal(new[] { "V2-A100", "V2-A100,V2-B200", "V2-A100,V2-B200" }, found);
+                Assert.Equal(2, Field<GridView>(view, "gvNewProducts").RowCount);
+            }));
+        }
+
+        [Fact]
+        public void Add_to_wishlist_writes_the_selected_row_and_says_so()
+        {
+            using (var db = new MelvinixDataContext())
+                db.ExecuteCommand("DELETE FROM InventoryWishlist WHERE ItemCode = {0}", "V2-B200");
+            List<string> messages = null;
+            Sta(() => Host(new ctrlAdvancedBranchInventories(), view =>
+            {
+                Search(view, "btnSearch");
+                Field<GridView>(view, "gvMaster").FocusedRowHandle = 1;
+                messages = Answering(() => Click(view, "btnAddToWishlist"));
+            }));
+
+            Assert.Contains(messages, m => m.Contains("V2-B200"));
+            using (var db = new MelvinixDataContext())
+            {
+                var rows = db.InventoryWishLists.Where(x => x.ItemCode == "V2-B200").ToList().OrderBy(x => x.Alias).ToList();
+                Assert.Equal(new[] { "V2-B200-K/36/2", "V2-B200-W/34/2" }, rows.Select(x => x.Alias + "/" + x.Selling + "/" + x.FromBranchID));
+                Assert.All(rows, x => Assert.False(x.Processed));
+            }
+        }
+
+        [Fact]
+        public void Basic_search_form_fills_its_grid()
+        {
+            Sta(() =>
+            {
+                using (var form = new frmBranchInventorySearchBasic())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var rows = Search(form, "btnFilterByDescrription");
+                    Assert.Equal(5, rows.Count);
+                    Assert.Equal(5, Field<GridView>(form, "gvMaster").RowCount);
+                }
+            });
+        }
+    }
+
+    /// <summary>
+    /// Drives WinForms views from the tests: an STA thread, a host form, button clicks, a message
+    /// pump, and answering the message boxes a click opens.
+    /// </summary>
+    static class InventoryViewDriver
+    {
+        // Mono's WinForms context posts to the first thread that ever made a control, which is
+        // gone after that test: a background worker started by a click reports back through this
+        // one instead, run while the test pumps.
+        [ThreadStatic] static PostQueue posted;
+        static PostQueue Posted => posted ?? (posted = new PostQueue());
+
+        sealed class PostQueue : SynchronizationContext
+        {
+            readonly ConcurrentQueue<Action> queue = new ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) { queue.Enqueue(() => d(state)); }
+            public void Run() { while (queue.TryDequeue(out Action work)) work(); }
+        }
+
+        public static void Sta(Action body)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                throw new Exception("UI thread failed: " + failure.Message, failure);
+        }
+
+        public static void Host(Control view, Action<Control> body)
+        {
+            using (var form = new Form { Width = 1200, Height = 700 })
+            {
+                view.Dock = DockStyle.Fill;
+                form.Controls.Add(view);
+                form.Show();
+                Application.DoEvents();
+                body(view);
+            }
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static void Click(object owner, string button)
+        {
+            SynchronizationContext.SetSynchronizationContext(Posted);
+            Field<SimpleButton>(owner, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static bool PumpUntil(Func<bool> done, int timeoutMs = 30000)
+        {
+            var end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!done())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Application.DoEvents();
+                Posted.Run();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        /// <summary>Runs act, closing every message box it opens; returns their texts.</summary>
+        public static List<string> Answering(Action act)
+        {
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    var text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box);
+                    texts.Add(box.Text + ": " + (text ?? ""));
+                    box.DialogResult = DialogResult.OK;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+            return texts;
+        }
+    }
+}
