@@ -67,9 +67,9 @@ namespace MelvinixMyBonus
         }
 
         /// <summary>
-        /// Saves the promotion in this branch's database: a new one (Id 0) is added with its items, an existing one is updated.
+        /// Saves the promotion in this branch's database: a new one (Id 0) is added with its items, an existing one is updated; p.Id is set from the row.
         /// </summary>
-        public static int UpdatePromotion(Promotion p, List<PromotionItem> items = null)
+        public static void UpdatePromotion(Promotion p, List<PromotionItem> items = null)
         {
             using (MelvinixDataContext dc = new MelvinixDataContext())
             {
@@ -85,7 +85,7 @@ namespace MelvinixMyBonus
                     dc.PromotionItems.InsertOnSubmit(item);
                 }
                 dc.SubmitChanges();
-                return p.Id = row.Id;
+                p.Id = row.Id;
             }
         }
 
@@ -94,9 +94,17 @@ namespace MelvinixMyBonus
             using (MelvinixDataContext dc = new MelvinixDataContext())
             {
                 List<Promotion> proms = dc.Promotions.ToList().Where(p =>
-                    option == PromPrintOption.NonActivePromotions ? !IsRunning(p) :
-                    option == PromPrintOption.None || IsRunning(p) && (option == PromPrintOption.RunningPromotions
-                    || p.PromType == (option == PromPrintOption.RunningBonus ? "Bonus" : option == PromPrintOption.RunningDiscounts ? "Discount" : "Stock"))).ToList();
+                {
+                    switch (option)
+                    {
+                        case PromPrintOption.NonActivePromotions: return !IsRunning(p);
+                        case PromPrintOption.RunningBonus: return IsRunning(p) && p.PromType == "Bonus";
+                        case PromPrintOption.RunningDiscounts: return IsRunning(p) && p.PromType == "Discount";
+                        case PromPrintOption.RunningStock: return IsRunning(p) && p.PromType == "Stock";
+                        case PromPrintOption.RunningPromotions: return IsRunning(p);
+                        default: return true;
+                    }
+                }).ToList();
                 List<PromotionPrint> rows = BuildPrint(dc, proms);
                 return layout == PrintOptions.PriceList ? rows.OrderBy(x => x.ItemCode).ToList() : rows;
             }

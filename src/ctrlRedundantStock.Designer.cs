@@ -45,10 +45,8 @@ namespace GalviZa
             this.gvItemList = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colDItemcode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDDescription = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colDAlias = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDOnHand = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDTotalCost = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colDStockClass = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDOnProm = new DevExpress.XtraGrid.Columns.GridColumn();
             this.pnlPromotions = new DevExpress.XtraEditors.PanelControl();
             this.gcPromotions = new DevExpress.XtraGrid.GridControl();
@@ -85,32 +83,26 @@ namespace GalviZa
             ((System.ComponentModel.ISupportInitialize)(this.deTo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlInventory)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcRedundantStock)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsRedundantItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvRedundantStock)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bbtnViewInvRed)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlGroups)).BeginInit();
             this.pnlGroups.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rgRedLevels.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcGroups)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsGroups)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvGroups)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcItemList)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsReportItemDetail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvItemList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlPromotions)).BeginInit();
             this.pnlPromotions.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcPromotions)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsPromotion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvPromotions)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlPromEdit)).BeginInit();
             this.pnlPromEdit.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.leCalcMethods.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsCalcMethods)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sePercentage.Properties)).BeginInit();
             this.flyoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rgPrintPromOptions.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rgPrintOption.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsSuppNameList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pmPromotions)).BeginInit();
             this.SuspendLayout();
@@ -127,16 +119,13 @@ namespace GalviZa
             this.pnlTop.Controls.Add(this.btnPrintDetail);
             this.pnlTop.Controls.Add(this.btnClose);
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlTop.Location = new System.Drawing.Point(0, 0);
             this.pnlTop.Name = "pnlTop";
             this.pnlTop.Size = new System.Drawing.Size(1200, 40);
-            this.pnlTop.TabIndex = 0;
             // 
             // lblFrom
             // 
             this.lblFrom.Location = new System.Drawing.Point(10, 12);
             this.lblFrom.Name = "lblFrom";
-            this.lblFrom.Size = new System.Drawing.Size(30, 16);
             this.lblFrom.Text = "From";
             // 
             // deFrom
@@ -144,13 +133,11 @@ namespace GalviZa
             this.deFrom.Location = new System.Drawing.Point(45, 9);
             this.deFrom.Name = "deFrom";
             this.deFrom.Size = new System.Drawing.Size(110, 22);
-            this.deFrom.TabIndex = 1;
             // 
             // lblTo
             // 
             this.lblTo.Location = new System.Drawing.Point(165, 12);
             this.lblTo.Name = "lblTo";
-            this.lblTo.Size = new System.Drawing.Size(15, 16);
             this.lblTo.Text = "To";
             // 
             // deTo
@@ -158,14 +145,12 @@ namespace GalviZa
             this.deTo.Location = new System.Drawing.Point(185, 9);
             this.deTo.Name = "deTo";
             this.deTo.Size = new System.Drawing.Size(110, 22);
-            this.deTo.TabIndex = 2;
             // 
             // btnGetStock
             // 
             this.btnGetStock.Location = new System.Drawing.Point(305, 7);
             this.btnGetStock.Name = "btnGetStock";
             this.btnGetStock.Size = new System.Drawing.Size(100, 26);
-            this.btnGetStock.TabIndex = 3;
             this.btnGetStock.Text = "Get Stock";
             this.btnGetStock.Click += new System.EventHandler(this.btnGetStock_Click);
             // 
@@ -183,7 +168,6 @@ namespace GalviZa
             this.btnPrint.Location = new System.Drawing.Point(620, 7);
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new System.Drawing.Size(100, 26);
-            this.btnPrint.TabIndex = 4;
             this.btnPrint.Text = "Print";
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
@@ -192,38 +176,30 @@ namespace GalviZa
             this.btnPrintDetail.Location = new System.Drawing.Point(725, 7);
             this.btnPrintDetail.Name = "btnPrintDetail";
             this.btnPrintDetail.Size = new System.Drawing.Size(100, 26);
-            this.btnPrintDetail.TabIndex = 5;
             this.btnPrintDetail.Text = "Print Detail";
             this.btnPrintDetail.Click += new System.EventHandler(this.btnPrintDetail_Click);
             // 
             // btnClose
             // 
             this.btnClose.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnClose.Location = new System.Drawing.Point(1098, 2);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(100, 36);
-            this.btnClose.TabIndex = 6;
             this.btnClose.Text = "Close";
             // 
             // pnlInventory
             // 
             this.pnlInventory.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlInventory.Location = new System.Drawing.Point(0, 40);
             this.pnlInventory.Name = "pnlInventory";
             this.pnlInventory.Size = new System.Drawing.Size(1200, 60);
-            this.pnlInventory.TabIndex = 1;
             // 
             // gcRedundantStock
             // 
             this.gcRedundantStock.DataSource = this.bsRedundantItem;
             this.gcRedundantStock.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcRedundantStock.Location = new System.Drawing.Point(0, 100);
             this.gcRedundantStock.MainView = this.gvRedundantStock;
             this.gcRedundantStock.Name = "gcRedundantStock";
             this.gcRedundantStock.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.bbtnViewInvRed});
-            this.gcRedundantStock.Size = new System.Drawing.Size(750, 400);
-            this.gcRedundantStock.TabIndex = 2;
             this.gcRedundantStock.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvRedundantStock});
             // 
@@ -259,62 +235,50 @@ namespace GalviZa
             // 
             this.colStockClass.Caption = "Class";
             this.colStockClass.FieldName = "StockClass";
-            this.colStockClass.Name = "colStockClass";
             this.colStockClass.Visible = true;
             this.colStockClass.VisibleIndex = 0;
             this.colItemcode.FieldName = "Itemcode";
-            this.colItemcode.Name = "colItemcode";
             this.colItemcode.Visible = true;
             this.colItemcode.VisibleIndex = 1;
             this.colDescription.FieldName = "Description";
-            this.colDescription.Name = "colDescription";
             this.colDescription.Visible = true;
             this.colDescription.VisibleIndex = 2;
             this.colBranchCode.Caption = "Branch";
             this.colBranchCode.FieldName = "BranchCode";
-            this.colBranchCode.Name = "colBranchCode";
             this.colBranchCode.Visible = true;
             this.colBranchCode.VisibleIndex = 3;
             this.colAlias.FieldName = "Alias";
-            this.colAlias.Name = "colAlias";
             this.colAlias.Visible = true;
             this.colAlias.VisibleIndex = 4;
             this.colOnHand.FieldName = "OnHand";
-            this.colOnHand.Name = "colOnHand";
             this.colOnHand.Visible = true;
             this.colOnHand.VisibleIndex = 5;
             this.colItemCost.DisplayFormat.FormatString = "{0:N2}";
             this.colItemCost.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colItemCost.FieldName = "ItemCost";
-            this.colItemCost.Name = "colItemCost";
             this.colItemCost.Visible = true;
             this.colItemCost.VisibleIndex = 6;
             this.colTotalCost.DisplayFormat.FormatString = "{0:N2}";
             this.colTotalCost.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colTotalCost.FieldName = "TotalCost";
-            this.colTotalCost.Name = "colTotalCost";
             this.colTotalCost.Visible = true;
             this.colTotalCost.VisibleIndex = 7;
             this.colTotalSelling.DisplayFormat.FormatString = "{0:N2}";
             this.colTotalSelling.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colTotalSelling.FieldName = "TotalSelling";
-            this.colTotalSelling.Name = "colTotalSelling";
             this.colTotalSelling.Visible = true;
             this.colTotalSelling.VisibleIndex = 8;
             this.colLastSellingDate.Caption = "Last Sold";
             this.colLastSellingDate.FieldName = "LastSellingDate";
-            this.colLastSellingDate.Name = "colLastSellingDate";
             this.colLastSellingDate.Visible = true;
             this.colLastSellingDate.VisibleIndex = 9;
             this.colLastOrderDate.Caption = "Last Ordered";
             this.colLastOrderDate.FieldName = "LastOrderDate";
-            this.colLastOrderDate.Name = "colLastOrderDate";
             this.colLastOrderDate.Visible = true;
             this.colLastOrderDate.VisibleIndex = 10;
             this.colViewInv.Caption = "View";
             this.colViewInv.ColumnEdit = this.bbtnViewInvRed;
             this.colViewInv.FieldName = "Itemcode";
-            this.colViewInv.Name = "colViewInv";
             this.colViewInv.Visible = true;
             this.colViewInv.VisibleIndex = 11;
             // 
@@ -331,16 +295,13 @@ namespace GalviZa
             this.pnlGroups.Controls.Add(this.gcGroups);
             this.pnlGroups.Controls.Add(this.rgRedLevels);
             this.pnlGroups.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pnlGroups.Location = new System.Drawing.Point(750, 100);
             this.pnlGroups.Name = "pnlGroups";
             this.pnlGroups.Size = new System.Drawing.Size(450, 400);
-            this.pnlGroups.TabIndex = 3;
             // 
             // rgRedLevels
             // 
             this.rgRedLevels.Dock = System.Windows.Forms.DockStyle.Top;
             this.rgRedLevels.EditValue = 4;
-            this.rgRedLevels.Location = new System.Drawing.Point(2, 2);
             this.rgRedLevels.Name = "rgRedLevels";
             this.rgRedLevels.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(4, "4 Redundant 24"),
@@ -350,18 +311,15 @@ namespace GalviZa
             new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "0 Current"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(5, "All")});
             this.rgRedLevels.Size = new System.Drawing.Size(446, 50);
-            this.rgRedLevels.TabIndex = 0;
             this.rgRedLevels.SelectedIndexChanged += new System.EventHandler(this.rgRedLevels_SelectedIndexChanged);
             // 
             // gcGroups
             // 
             this.gcGroups.DataSource = this.bsGroups;
             this.gcGroups.Dock = System.Windows.Forms.DockStyle.Top;
-            this.gcGroups.Location = new System.Drawing.Point(2, 52);
             this.gcGroups.MainView = this.gvGroups;
             this.gcGroups.Name = "gcGroups";
             this.gcGroups.Size = new System.Drawing.Size(446, 140);
-            this.gcGroups.TabIndex = 1;
             this.gcGroups.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvGroups});
             // 
@@ -380,7 +338,6 @@ namespace GalviZa
             this.gvGroups.OptionsView.ShowGroupPanel = false;
             this.gvGroups.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(this.gvGroups_SelectionChanged);
             this.colGroup.FieldName = "Group";
-            this.colGroup.Name = "colGroup";
             this.colGroup.Visible = true;
             this.colGroup.VisibleIndex = 0;
             // 
@@ -388,11 +345,8 @@ namespace GalviZa
             // 
             this.gcItemList.DataSource = this.bsReportItemDetail;
             this.gcItemList.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcItemList.Location = new System.Drawing.Point(2, 192);
             this.gcItemList.MainView = this.gvItemList;
             this.gcItemList.Name = "gcItemList";
-            this.gcItemList.Size = new System.Drawing.Size(446, 206);
-            this.gcItemList.TabIndex = 2;
             this.gcItemList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvItemList});
             // 
@@ -405,67 +359,46 @@ namespace GalviZa
             this.gvItemList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colDItemcode,
             this.colDDescription,
-            this.colDAlias,
             this.colDOnHand,
             this.colDTotalCost,
-            this.colDStockClass,
             this.colDOnProm});
             this.gvItemList.GridControl = this.gcItemList;
             this.gvItemList.Name = "gvItemList";
             this.gvItemList.OptionsBehavior.Editable = false;
             this.gvItemList.OptionsView.ShowGroupPanel = false;
             this.colDItemcode.FieldName = "Itemcode";
-            this.colDItemcode.Name = "colDItemcode";
             this.colDItemcode.Visible = true;
             this.colDItemcode.VisibleIndex = 0;
             this.colDDescription.FieldName = "Description";
-            this.colDDescription.Name = "colDDescription";
             this.colDDescription.Visible = true;
             this.colDDescription.VisibleIndex = 1;
-            this.colDAlias.FieldName = "Alias";
-            this.colDAlias.Name = "colDAlias";
-            this.colDAlias.Visible = true;
-            this.colDAlias.VisibleIndex = 2;
             this.colDOnHand.FieldName = "OnHand";
-            this.colDOnHand.Name = "colDOnHand";
             this.colDOnHand.Visible = true;
-            this.colDOnHand.VisibleIndex = 3;
+            this.colDOnHand.VisibleIndex = 2;
             this.colDTotalCost.DisplayFormat.FormatString = "{0:N2}";
             this.colDTotalCost.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colDTotalCost.FieldName = "TotalCost";
-            this.colDTotalCost.Name = "colDTotalCost";
             this.colDTotalCost.Visible = true;
-            this.colDTotalCost.VisibleIndex = 4;
-            this.colDStockClass.Caption = "Class";
-            this.colDStockClass.FieldName = "StockClass";
-            this.colDStockClass.Name = "colDStockClass";
-            this.colDStockClass.Visible = true;
-            this.colDStockClass.VisibleIndex = 5;
+            this.colDTotalCost.VisibleIndex = 3;
             this.colDOnProm.Caption = "On Promotion";
             this.colDOnProm.FieldName = "OnProm";
-            this.colDOnProm.Name = "colDOnProm";
             this.colDOnProm.Visible = true;
-            this.colDOnProm.VisibleIndex = 6;
+            this.colDOnProm.VisibleIndex = 4;
             // 
             // pnlPromotions
             // 
             this.pnlPromotions.Controls.Add(this.gcPromotions);
             this.pnlPromotions.Controls.Add(this.pnlPromEdit);
             this.pnlPromotions.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnlPromotions.Location = new System.Drawing.Point(0, 500);
             this.pnlPromotions.Name = "pnlPromotions";
             this.pnlPromotions.Size = new System.Drawing.Size(1200, 200);
-            this.pnlPromotions.TabIndex = 4;
             // 
             // gcPromotions
             // 
             this.gcPromotions.DataSource = this.bsPromotion;
             this.gcPromotions.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcPromotions.Location = new System.Drawing.Point(2, 2);
             this.gcPromotions.MainView = this.gvPromotions;
             this.gcPromotions.Name = "gcPromotions";
-            this.gcPromotions.Size = new System.Drawing.Size(976, 196);
-            this.gcPromotions.TabIndex = 0;
             this.gcPromotions.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvPromotions});
             // 
@@ -491,45 +424,36 @@ namespace GalviZa
             this.gvPromotions.OptionsView.ShowGroupPanel = false;
             this.colPId.Caption = "No";
             this.colPId.FieldName = "Id";
-            this.colPId.Name = "colPId";
             this.colPId.Visible = true;
             this.colPId.VisibleIndex = 0;
             this.colPDescription.Caption = "Promotion";
             this.colPDescription.FieldName = "Description";
-            this.colPDescription.Name = "colPDescription";
             this.colPDescription.Visible = true;
             this.colPDescription.VisibleIndex = 1;
             this.colPPromType.Caption = "Type";
             this.colPPromType.FieldName = "PromType";
-            this.colPPromType.Name = "colPPromType";
             this.colPPromType.Visible = true;
             this.colPPromType.VisibleIndex = 2;
             this.colPCalcMethod.Caption = "Method";
             this.colPCalcMethod.FieldName = "CalcMethod";
-            this.colPCalcMethod.Name = "colPCalcMethod";
             this.colPCalcMethod.Visible = true;
             this.colPCalcMethod.VisibleIndex = 3;
             this.colPValue.FieldName = "Value";
-            this.colPValue.Name = "colPValue";
             this.colPValue.Visible = true;
             this.colPValue.VisibleIndex = 4;
             this.colPFromDate.Caption = "From";
             this.colPFromDate.FieldName = "FromDate";
-            this.colPFromDate.Name = "colPFromDate";
             this.colPFromDate.Visible = true;
             this.colPFromDate.VisibleIndex = 5;
             this.colPToDate.Caption = "To";
             this.colPToDate.FieldName = "ToDate";
-            this.colPToDate.Name = "colPToDate";
             this.colPToDate.Visible = true;
             this.colPToDate.VisibleIndex = 6;
             this.colPStatus.FieldName = "Status";
-            this.colPStatus.Name = "colPStatus";
             this.colPStatus.Visible = true;
             this.colPStatus.VisibleIndex = 7;
             this.colPStatusDescription.Caption = "Status Description";
             this.colPStatusDescription.FieldName = "StatusDescription";
-            this.colPStatusDescription.Name = "colPStatusDescription";
             this.colPStatusDescription.Visible = true;
             this.colPStatusDescription.VisibleIndex = 8;
             // 
@@ -543,16 +467,13 @@ namespace GalviZa
             this.pnlPromEdit.Controls.Add(this.btnPrintPromLists);
             this.pnlPromEdit.Controls.Add(this.flyoutPanel);
             this.pnlPromEdit.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pnlPromEdit.Location = new System.Drawing.Point(978, 2);
             this.pnlPromEdit.Name = "pnlPromEdit";
             this.pnlPromEdit.Size = new System.Drawing.Size(220, 196);
-            this.pnlPromEdit.TabIndex = 1;
             // 
             // lblCalcMethod
             // 
             this.lblCalcMethod.Location = new System.Drawing.Point(10, 10);
             this.lblCalcMethod.Name = "lblCalcMethod";
-            this.lblCalcMethod.Size = new System.Drawing.Size(120, 16);
             this.lblCalcMethod.Text = "Calculation method";
             // 
             // leCalcMethods
@@ -568,7 +489,6 @@ namespace GalviZa
             this.leCalcMethods.Properties.DisplayMember = "Description";
             this.leCalcMethods.Properties.ValueMember = "Value";
             this.leCalcMethods.Size = new System.Drawing.Size(200, 22);
-            this.leCalcMethods.TabIndex = 0;
             this.leCalcMethods.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.leCalcMethods_Closed);
             // 
             // bsCalcMethods
@@ -579,7 +499,6 @@ namespace GalviZa
             // 
             this.lblValue.Location = new System.Drawing.Point(10, 60);
             this.lblValue.Name = "lblValue";
-            this.lblValue.Size = new System.Drawing.Size(40, 16);
             this.lblValue.Text = "Value";
             // 
             // sePercentage
@@ -588,14 +507,12 @@ namespace GalviZa
             this.sePercentage.Location = new System.Drawing.Point(10, 80);
             this.sePercentage.Name = "sePercentage";
             this.sePercentage.Size = new System.Drawing.Size(200, 22);
-            this.sePercentage.TabIndex = 1;
             // 
             // btnAddNewPromotion
             // 
             this.btnAddNewPromotion.Location = new System.Drawing.Point(10, 115);
             this.btnAddNewPromotion.Name = "btnAddNewPromotion";
             this.btnAddNewPromotion.Size = new System.Drawing.Size(200, 26);
-            this.btnAddNewPromotion.TabIndex = 2;
             this.btnAddNewPromotion.Text = "Add Promotion";
             this.btnAddNewPromotion.Click += new System.EventHandler(this.btnAddNewPromotion_Click);
             // 
@@ -604,19 +521,18 @@ namespace GalviZa
             this.btnPrintPromLists.Location = new System.Drawing.Point(10, 150);
             this.btnPrintPromLists.Name = "btnPrintPromLists";
             this.btnPrintPromLists.Size = new System.Drawing.Size(200, 26);
-            this.btnPrintPromLists.TabIndex = 3;
             this.btnPrintPromLists.Text = "Print Promotions";
             this.btnPrintPromLists.Click += new System.EventHandler(this.btnPrintPromLists_Click);
             this.btnPrintPromLists.MouseEnter += new System.EventHandler(this.btnPrintPromLists_MouseEnter);
             // 
             // flyoutPanel
             // 
-            this.flyoutPanel.Controls.Add(this.rgPrintOption);
             this.flyoutPanel.Controls.Add(this.rgPrintPromOptions);
+            this.flyoutPanel.Controls.Add(this.rgPrintOption);
             this.flyoutPanel.Location = new System.Drawing.Point(10, 10);
             this.flyoutPanel.Name = "flyoutPanel";
             this.flyoutPanel.OwnerControl = this.btnPrintPromLists;
-            this.flyoutPanel.Size = new System.Drawing.Size(200, 180);
+            this.flyoutPanel.Size = new System.Drawing.Size(200, 190);
             // 
             // rgPrintPromOptions
             // 
@@ -628,8 +544,6 @@ namespace GalviZa
             new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "Running discounts"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "Running promotions"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(4, "Running stock")});
-            this.rgPrintPromOptions.Size = new System.Drawing.Size(200, 120);
-            this.rgPrintPromOptions.TabIndex = 0;
             this.rgPrintPromOptions.SelectedIndexChanged += new System.EventHandler(this.rgPrintPromOptions_SelectedIndexChanged);
             // 
             // rgPrintOption
@@ -640,7 +554,6 @@ namespace GalviZa
             new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Promotion List"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Price List")});
             this.rgPrintOption.Size = new System.Drawing.Size(200, 60);
-            this.rgPrintOption.TabIndex = 1;
             this.rgPrintOption.SelectedIndexChanged += new System.EventHandler(this.rgPrintOption_SelectedIndexChanged);
             // 
             // barManager1
@@ -693,33 +606,27 @@ namespace GalviZa
             ((System.ComponentModel.ISupportInitialize)(this.deTo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlInventory)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcRedundantStock)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsRedundantItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvRedundantStock)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bbtnViewInvRed)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlGroups)).EndInit();
             this.pnlGroups.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rgRedLevels.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcGroups)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsGroups)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvGroups)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcItemList)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsReportItemDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvItemList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlPromotions)).EndInit();
             this.pnlPromotions.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gcPromotions)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsPromotion)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvPromotions)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlPromEdit)).EndInit();
             this.pnlPromEdit.ResumeLayout(false);
             this.pnlPromEdit.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.leCalcMethods.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsCalcMethods)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sePercentage.Properties)).EndInit();
             this.flyoutPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.rgPrintPromOptions.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rgPrintOption.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsSuppNameList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pmPromotions)).EndInit();
             this.ResumeLayout(false);
@@ -763,10 +670,8 @@ namespace GalviZa
         private DevExpress.XtraGrid.Views.Grid.GridView gvItemList;
         private DevExpress.XtraGrid.Columns.GridColumn colDItemcode;
         private DevExpress.XtraGrid.Columns.GridColumn colDDescription;
-        private DevExpress.XtraGrid.Columns.GridColumn colDAlias;
         private DevExpress.XtraGrid.Columns.GridColumn colDOnHand;
         private DevExpress.XtraGrid.Columns.GridColumn colDTotalCost;
-        private DevExpress.XtraGrid.Columns.GridColumn colDStockClass;
         private DevExpress.XtraGrid.Columns.GridColumn colDOnProm;
         private DevExpress.XtraEditors.PanelControl pnlPromotions;
         private DevExpress.XtraGrid.GridControl gcPromotions;

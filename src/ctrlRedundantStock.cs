@@ -28,6 +28,8 @@ namespace GalviZa
 
             if (d == DialogResult.Yes)
             {
+                // The popup menu acts on the promotion row the user is on.
+                Selectedprom = (Promotion)bsPromotion.Current ?? Selectedprom;
 
                 // The description is set before the request is built, so the update request sent
                 // to the partner service carries "Inactive".
@@ -132,6 +134,7 @@ namespace GalviZa
         
         private void bbtnPrintPromList_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Selectedprom = (Promotion)bsPromotion.Current ?? Selectedprom;
             List<PromotionPrint> lPromoPrint = new List<PromotionPrint>();
             // Unlike the list reports, this single-promotion report never sets the company name
             // parameter.

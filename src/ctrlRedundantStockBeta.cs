@@ -266,7 +266,7 @@ namespace GalviZa
                 ClassGroups.Add(ctrl);
             }
 
-            bsGroups.DataSource = ClassGroups.OrderBy(x => x.Group);
+            bsGroups.DataSource = ClassGroups.OrderBy(x => x.Group).ToList();
 
             gvGroups.RefreshData();
 
@@ -355,7 +355,7 @@ namespace GalviZa
                     RRPI.OnProm = MelvinixMyBonus.clsPromotions.CheckItemIsPromotion(RRPI.Itemcode, RRPI.Alias);
                 }
 
-                bsReportItemDetail.DataSource = DetailSelected.OrderBy(x => x.Itemcode);
+                bsReportItemDetail.DataSource = DetailSelected.OrderBy(x => x.Itemcode).ToList();
             }
             catch (Exception)
             {

@@ -48,7 +48,6 @@ namespace GalviZa.Controls
             this.colDescription = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAlias = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colInvGroup = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colInvType = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colInvBrand = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colFromBranchID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colLRCost = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -102,31 +101,25 @@ namespace GalviZa.Controls
             this.panelControl1.Controls.Add(this.btnAnalize);
             this.panelControl1.Controls.Add(this.btnAddToInventory);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControl1.Location = new System.Drawing.Point(0, 569);
             this.panelControl1.Name = "panelControl1";
             this.panelControl1.Size = new System.Drawing.Size(1125, 33);
-            this.panelControl1.TabIndex = 12;
             this.btnClose.Dock = System.Windows.Forms.DockStyle.Left;
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(105, 29);
-            this.btnClose.TabIndex = 8;
             this.btnClose.Text = "Close";
             this.btnRemove.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnRemove.Name = "btnRemove";
             this.btnRemove.Size = new System.Drawing.Size(105, 29);
-            this.btnRemove.TabIndex = 9;
             this.btnRemove.Text = "Remove";
             this.btnRemove.Click += new System.EventHandler(this.btnRemove_Click);
             this.btnAnalize.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnAnalize.Name = "btnAnalize";
             this.btnAnalize.Size = new System.Drawing.Size(105, 29);
-            this.btnAnalize.TabIndex = 10;
             this.btnAnalize.Text = "Analyse";
             this.btnAnalize.Click += new System.EventHandler(this.btnAnalize_Click);
             this.btnAddToInventory.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnAddToInventory.Name = "btnAddToInventory";
             this.btnAddToInventory.Size = new System.Drawing.Size(140, 29);
-            this.btnAddToInventory.TabIndex = 11;
             this.btnAddToInventory.Text = "Add to Inventory";
             this.btnAddToInventory.Click += new System.EventHandler(this.btnAddToInventory_Click);
             // 
@@ -139,15 +132,12 @@ namespace GalviZa.Controls
             this.panelControl2.Controls.Add(this.deFromDate);
             this.panelControl2.Controls.Add(this.btnLoad);
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelControl2.Location = new System.Drawing.Point(0, 0);
             this.panelControl2.Name = "panelControl2";
             this.panelControl2.Size = new System.Drawing.Size(1125, 88);
-            this.panelControl2.TabIndex = 13;
             this.pnlInventory.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pnlInventory.Location = new System.Drawing.Point(10, 6);
             this.pnlInventory.Name = "pnlInventory";
             this.pnlInventory.Size = new System.Drawing.Size(1074, 36);
-            this.pnlInventory.TabIndex = 0;
             this.labelControl1.Location = new System.Drawing.Point(11, 55);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Text = "Show:";
@@ -159,23 +149,19 @@ namespace GalviZa.Controls
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Unprocessed"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Processed")});
             this.rgWLFilter.Size = new System.Drawing.Size(320, 28);
-            this.rgWLFilter.TabIndex = 2;
             this.chkByDate.Location = new System.Drawing.Point(400, 52);
             this.chkByDate.Name = "chkByDate";
             this.chkByDate.Properties.Caption = "From Date:";
             this.chkByDate.Size = new System.Drawing.Size(100, 20);
-            this.chkByDate.TabIndex = 3;
             this.deFromDate.EditValue = null;
             this.deFromDate.Location = new System.Drawing.Point(505, 52);
             this.deFromDate.Name = "deFromDate";
             this.deFromDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.deFromDate.Size = new System.Drawing.Size(130, 22);
-            this.deFromDate.TabIndex = 4;
             this.btnLoad.Location = new System.Drawing.Point(1013, 49);
             this.btnLoad.Name = "btnLoad";
             this.btnLoad.Size = new System.Drawing.Size(71, 28);
-            this.btnLoad.TabIndex = 5;
             this.btnLoad.Text = "Load";
             this.btnLoad.Click += new System.EventHandler(this.btnLoad_Click);
             // 
@@ -184,11 +170,9 @@ namespace GalviZa.Controls
             this.bsWishList.DataSource = typeof(MelvinixDataLib.InventoryWishList);
             this.gcWishList.DataSource = this.bsWishList;
             this.gcWishList.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcWishList.Location = new System.Drawing.Point(0, 88);
             this.gcWishList.MainView = this.gvWishList;
             this.gcWishList.Name = "gcWishList";
             this.gcWishList.Size = new System.Drawing.Size(1125, 321);
-            this.gcWishList.TabIndex = 14;
             this.gcWishList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvWishList});
             this.gvWishList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
@@ -196,7 +180,6 @@ namespace GalviZa.Controls
             this.colDescription,
             this.colAlias,
             this.colInvGroup,
-            this.colInvType,
             this.colInvBrand,
             this.colFromBranchID,
             this.colLRCost,
@@ -208,69 +191,52 @@ namespace GalviZa.Controls
             this.gvWishList.OptionsBehavior.Editable = false;
             this.gvWishList.OptionsView.ShowGroupPanel = false;
             this.colItemCode.FieldName = "ItemCode";
-            this.colItemCode.Name = "colItemCode";
             this.colItemCode.Visible = true;
             this.colItemCode.VisibleIndex = 0;
             this.colDescription.FieldName = "Description";
-            this.colDescription.Name = "colDescription";
             this.colDescription.Visible = true;
             this.colDescription.VisibleIndex = 1;
             this.colAlias.FieldName = "Alias";
-            this.colAlias.Name = "colAlias";
             this.colAlias.Visible = true;
             this.colAlias.VisibleIndex = 2;
             this.colInvGroup.Caption = "Group";
             this.colInvGroup.FieldName = "InvGroup";
-            this.colInvGroup.Name = "colInvGroup";
             this.colInvGroup.Visible = true;
             this.colInvGroup.VisibleIndex = 3;
-            this.colInvType.Caption = "Type";
-            this.colInvType.FieldName = "InvType";
-            this.colInvType.Name = "colInvType";
-            this.colInvType.Visible = true;
-            this.colInvType.VisibleIndex = 4;
             this.colInvBrand.Caption = "Brand";
             this.colInvBrand.FieldName = "InvBrand";
-            this.colInvBrand.Name = "colInvBrand";
             this.colInvBrand.Visible = true;
-            this.colInvBrand.VisibleIndex = 5;
+            this.colInvBrand.VisibleIndex = 4;
             this.colFromBranchID.Caption = "From Branch";
             this.colFromBranchID.FieldName = "FromBranchID";
-            this.colFromBranchID.Name = "colFromBranchID";
             this.colFromBranchID.Visible = true;
-            this.colFromBranchID.VisibleIndex = 6;
+            this.colFromBranchID.VisibleIndex = 5;
             this.colLRCost.Caption = "Cost";
             this.colLRCost.DisplayFormat.FormatString = "{0:N2}";
             this.colLRCost.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colLRCost.FieldName = "LRCost";
-            this.colLRCost.Name = "colLRCost";
             this.colLRCost.Visible = true;
-            this.colLRCost.VisibleIndex = 7;
+            this.colLRCost.VisibleIndex = 6;
             this.colSelling.DisplayFormat.FormatString = "{0:N2}";
             this.colSelling.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colSelling.FieldName = "Selling";
-            this.colSelling.Name = "colSelling";
             this.colSelling.Visible = true;
-            this.colSelling.VisibleIndex = 8;
+            this.colSelling.VisibleIndex = 7;
             this.colCreateDate.Caption = "Created";
             this.colCreateDate.FieldName = "CreateDate";
-            this.colCreateDate.Name = "colCreateDate";
             this.colCreateDate.Visible = true;
-            this.colCreateDate.VisibleIndex = 9;
+            this.colCreateDate.VisibleIndex = 8;
             this.colProcessed.FieldName = "Processed";
-            this.colProcessed.Name = "colProcessed";
             this.colProcessed.Visible = true;
-            this.colProcessed.VisibleIndex = 10;
+            this.colProcessed.VisibleIndex = 9;
             // 
             // panelControl3
             // 
             this.panelControl3.Controls.Add(this.gcStats);
             this.panelControl3.Controls.Add(this.panelControl4);
             this.panelControl3.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControl3.Location = new System.Drawing.Point(0, 409);
             this.panelControl3.Name = "panelControl3";
             this.panelControl3.Size = new System.Drawing.Size(1125, 160);
-            this.panelControl3.TabIndex = 15;
             this.panelControl4.Controls.Add(this.lblPartNumber);
             this.panelControl4.Controls.Add(this.txtPartNumber);
             this.panelControl4.Controls.Add(this.lblDescription);
@@ -288,15 +254,15 @@ namespace GalviZa.Controls
             this.lblPartNumber.Name = "lblPartNumber";
             this.lblPartNumber.Text = "Item:";
             this.txtPartNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsInventory, "PartNumber", true));
-            this.txtPartNumber.Location = new System.Drawing.Point(51, 6);
+            this.txtPartNumber.Location = new System.Drawing.Point(50, 6);
             this.txtPartNumber.Name = "txtPartNumber";
             this.txtPartNumber.Properties.ReadOnly = true;
             this.txtPartNumber.Size = new System.Drawing.Size(130, 22);
-            this.lblDescription.Location = new System.Drawing.Point(230, 9);
+            this.lblDescription.Location = new System.Drawing.Point(200, 9);
             this.lblDescription.Name = "lblDescription";
             this.lblDescription.Text = "Description:";
             this.txtDescription.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsInventory, "Description", true));
-            this.txtDescription.Location = new System.Drawing.Point(326, 6);
+            this.txtDescription.Location = new System.Drawing.Point(285, 6);
             this.txtDescription.Name = "txtDescription";
             this.txtDescription.Properties.ReadOnly = true;
             this.txtDescription.Size = new System.Drawing.Size(280, 22);
@@ -304,15 +270,15 @@ namespace GalviZa.Controls
             this.lblSupplier.Name = "lblSupplier";
             this.lblSupplier.Text = "Supplier:";
             this.txtSupplier.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsInventory, "Supplier", true));
-            this.txtSupplier.Location = new System.Drawing.Point(662, 6);
+            this.txtSupplier.Location = new System.Drawing.Point(655, 6);
             this.txtSupplier.Name = "txtSupplier";
             this.txtSupplier.Properties.ReadOnly = true;
             this.txtSupplier.Size = new System.Drawing.Size(110, 22);
-            this.lblLRCost.Location = new System.Drawing.Point(760, 9);
+            this.lblLRCost.Location = new System.Drawing.Point(790, 9);
             this.lblLRCost.Name = "lblLRCost";
             this.lblLRCost.Text = "Cost:";
             this.txtLRCost.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsInventory, "LastReceivedCost", true));
-            this.txtLRCost.Location = new System.Drawing.Point(800, 6);
+            this.txtLRCost.Location = new System.Drawing.Point(830, 6);
             this.txtLRCost.Name = "txtLRCost";
             this.txtLRCost.Properties.ReadOnly = true;
             this.txtLRCost.Size = new System.Drawing.Size(90, 22);
@@ -341,36 +307,28 @@ namespace GalviZa.Controls
             this.gvStats.OptionsView.ShowGroupPanel = false;
             this.colListName.Caption = "Branch";
             this.colListName.FieldName = "ListName";
-            this.colListName.Name = "colListName";
             this.colListName.Visible = true;
             this.colListName.VisibleIndex = 0;
             this.colSellingQtyYM1.FieldName = "SellingQtyYM1";
-            this.colSellingQtyYM1.Name = "colSellingQtyYM1";
             this.colSellingQtyYM1.Visible = true;
             this.colSellingQtyYM1.VisibleIndex = 1;
             this.colSellingQtyYM2.FieldName = "SellingQtyYM2";
-            this.colSellingQtyYM2.Name = "colSellingQtyYM2";
             this.colSellingQtyYM2.Visible = true;
             this.colSellingQtyYM2.VisibleIndex = 2;
             this.colSellingQtyYM3.FieldName = "SellingQtyYM3";
-            this.colSellingQtyYM3.Name = "colSellingQtyYM3";
             this.colSellingQtyYM3.Visible = true;
             this.colSellingQtyYM3.VisibleIndex = 3;
             this.colSellingQtyYM4.FieldName = "SellingQtyYM4";
-            this.colSellingQtyYM4.Name = "colSellingQtyYM4";
             this.colSellingQtyYM4.Visible = true;
             this.colSellingQtyYM4.VisibleIndex = 4;
             this.colSellingQtyYM5.FieldName = "SellingQtyYM5";
-            this.colSellingQtyYM5.Name = "colSellingQtyYM5";
             this.colSellingQtyYM5.Visible = true;
             this.colSellingQtyYM5.VisibleIndex = 5;
             this.colSellingQtyYM6.FieldName = "SellingQtyYM6";
-            this.colSellingQtyYM6.Name = "colSellingQtyYM6";
             this.colSellingQtyYM6.Visible = true;
             this.colSellingQtyYM6.VisibleIndex = 6;
             this.colSellingQtyTotal.Caption = "Total";
             this.colSellingQtyTotal.FieldName = "SellingQtyTotal";
-            this.colSellingQtyTotal.Name = "colSellingQtyTotal";
             this.colSellingQtyTotal.Visible = true;
             this.colSellingQtyTotal.VisibleIndex = 7;
             // 
@@ -382,7 +340,6 @@ namespace GalviZa.Controls
             this.pgpProcessStock.Location = new System.Drawing.Point(461, 201);
             this.pgpProcessStock.Name = "pgpProcessStock";
             this.pgpProcessStock.Size = new System.Drawing.Size(188, 48);
-            this.pgpProcessStock.TabIndex = 16;
             this.pgpProcessStock.Visible = false;
             this.bgwLoad.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgwLoad_DoWork);
             this.bgwLoad.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgwLoad_RunWorkerCompleted);
@@ -441,7 +398,6 @@ namespace GalviZa.Controls
         private DevExpress.XtraGrid.Columns.GridColumn colDescription;
         private DevExpress.XtraGrid.Columns.GridColumn colAlias;
         private DevExpress.XtraGrid.Columns.GridColumn colInvGroup;
-        private DevExpress.XtraGrid.Columns.GridColumn colInvType;
         private DevExpress.XtraGrid.Columns.GridColumn colInvBrand;
         private DevExpress.XtraGrid.Columns.GridColumn colFromBranchID;
         private DevExpress.XtraGrid.Columns.GridColumn colLRCost;

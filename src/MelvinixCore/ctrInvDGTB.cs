@@ -9,7 +9,7 @@ using GalviZa;
 namespace MelvinixCore
 {
     /// <summary>
-    /// Division, group, type and brand filter combos. Each holds "*" (no filter, selected at
+    /// Division, group, type and brand filter combos, in one row. Each holds "*" (no filter, selected at
     /// start) and then the distinct InvGroup, InvType and InvBrand values of the central
     /// inventory, loaded when the control loads; no table holds a division, so cmbDivisions holds
     /// "*" alone. When the central database cannot be reached the combos keep "*" only.
@@ -33,7 +33,7 @@ namespace MelvinixCore
             cmbTypes = AddCombo("Type", "cmbTypes", 2);
             cmbBrands = AddCombo("Brand", "cmbBrands", 3);
             this.Name = "ctrInvDGTB";
-            this.Size = new Size(260, 130);
+            this.Size = new Size(1060, 34);
             this.Load += new EventHandler(this.ctrInvDGTB_Load);
         }
 
@@ -41,13 +41,12 @@ namespace MelvinixCore
         {
             LabelControl lbl = new LabelControl();
             lbl.Text = Caption;
-            lbl.Location = new Point(8, 10 + Row * 30);
-            lbl.Size = new Size(60, 16);
+            lbl.Location = new Point(8 + Row * 265, 10);
+            lbl.Size = new Size(52, 16);
             ComboBoxEdit cmb = new ComboBoxEdit();
             cmb.Name = Name;
-            cmb.Location = new Point(72, 6 + Row * 30);
+            cmb.Location = new Point(64 + Row * 265, 6);
             cmb.Size = new Size(180, 22);
-            cmb.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             cmb.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             cmb.Properties.Items.Add("*");
             cmb.SelectedIndex = 0;

@@ -8,14 +8,10 @@ using System.Xml.Serialization;
 
 namespace MelvinixMyBonus.PartnerTerminalService
 {
-    public class PartnerPromotionListRequest { public string PartnerID { get; set; } }
+    /// <summary>The partner's promotion list call; the program builds these but makes no such call.</summary>
+    public class PartnerPromotionListRequest { }
 
-    public class PartnerPromotionListResponse
-    {
-        public string Message { get; set; }
-        public string Status { get; set; }
-        public List<PartnerPromotionCreateUpdateRequest> Promotions { get; set; }
-    }
+    public class PartnerPromotionListResponse { }
 
     /// <summary>UpdateType "Status" changes the status of a promotion the partner holds; any other type adds or replaces it.</summary>
     public class PartnerPromotionCreateUpdateRequest
@@ -64,11 +60,6 @@ namespace MelvinixMyBonus.PartnerTerminalService
             Directory.CreateDirectory(Path.GetDirectoryName(StorePath));
             using (var f = File.Create(StorePath)) Xs.Serialize(f, store);
             return new[] { "Promotion " + request.PromotionID + " updated.", "SUCCESS" };
-        }
-
-        public PartnerPromotionListResponse PromotionList(PartnerPromotionListRequest request)
-        {
-            return new PartnerPromotionListResponse { Message = "", Status = "SUCCESS", Promotions = Load() };
         }
     }
 }

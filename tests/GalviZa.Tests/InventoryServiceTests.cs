@@ -113,7 +113,8 @@ namespace GalviZa.Tests
         {
             MelvinixCustomer chosen = null;
             System.Collections.Generic.List<string> messages = null;
-            Sta(() => messages = Answering(() =>
+            // The dialog opens on its own; View only gives it a UI thread whose awaits come back.
+            Dialogs.View(() => new System.Windows.Forms.Panel(), _ => messages = Dialogs.Run(() =>
             {
                 var form = new frmMasterCustList { CellNumber = "0821234567" };
                 form.Show();

@@ -4,7 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MelvinixDataLib;
 using Xunit;
+using static GalviZa.InvRestClasses;
+using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
 using static GalviZa.Tests.InventoryViewDriver;
 using static GalviZa.Tests.RedStockDriver;
 
@@ -16,6 +20,98 @@ namespace GalviZa.Tests
     /// </summary>
     public class RedundantStockTests
     {
+        static List<T> Bound<T>(Control view, string source) => Field<BindingSource>(view, source).List.Cast<T>().ToList();
+
+        static List<RedundantItem> GetStock(Control view)
+        {
+            Click(view, "btnGetStock");
+            Assert.True(PumpUntil(() => Field<SimpleButton>(view, "btnGetStock").Enabled && Field<BindingSource>(view, "bsRedundantItem").DataSource is List<RedundantItem>));
+            Assert.False(Field<Control>(view, "pgpProcessStock").Visible);
+            return Bound<RedundantItem>(view, "bsRedundantItem");
+        }
+
+        static void SetInventoryUrl(string url)
+        {
+            using (var dc = new MelvinixDataContext())
+                dc.ExecuteCommand("UPDATE WSUrls SET InventoryURL = {0}", url);
+        }
+
+        [Fact]
+        public void Get_Stock_fills_the_grid_with_classed_rows_sorted_by_class()
+        {
+            Sta(() => Host(new ctrlRedundantStock(), view =>
+            {
+                var rows = GetStock(view);
+                var grid = Field<GridView>(view, "gvRedundantStock");
+                Assert.Equal(rows.Count, grid.RowCount);
+                Assert.Equal(rows.Select(x => x.Index).OrderBy(x => x), rows.Select(x => x.Index));
+                Assert.Equal(new[]
+                {
+                    "RS-300 3-Redundant (Last sold 12 to 24 months ago) 50", "RS-100 4-Redundant24 (Not sold for 24 months or more) 300",
+                    "RS-200 4-Redundant24 (Not sold for 24 months or more) 90", "RS-400 4-Redundant24 (Not sold for 24 months or more) 60"
+                }, Enumerable.Range(0, grid.RowCount).Where(h => rows[h].Itemcode.StartsWith("RS-"))
+                    .Select(h => rows[h].Itemcode + " " + grid.GetRowCellDisplayText(h, "StockClass") + " " + rows[h].TotalCost));
+            }));
+        }
+
+        [Fact]
+        public void A_class_level_lists_its_groups_and_selected_groups_list_their_items_with_OnProm()
+        {
+            Sta(() => Host(new ctrlRedundantStock(), view =>
+            {
+                GetStock(view);
+                var levels = Field<RadioGroup>(view, "rgRedLevels");
+                levels.SelectedIndex = 1;
+                var groups = Bound<Groups>(view, "bsGroups").Select(x => x.Group).ToList();
+                Assert.Contains("RSBAGS", groups);
+                Assert.DoesNotContain("RSTEST", groups);
+                levels.SelectedIndex = 0;
+                groups = Bound<Groups>(view, "bsGroups").Select(x => x.Group).ToList();
+                Assert.Equal(groups.OrderBy(x => x), groups);
+
+                var grid = Field<GridView>(view, "gvGroups");
+                grid.FocusedRowHandle = groups.IndexOf("RSBAGS");
+                grid.SelectRow(groups.IndexOf("RSTEST"));
+                Assert.Equal(new[] { "RS-100:True", "RS-200:True", "RS-400:False" }, Bound<RedundantReportItem>(view, "bsReportItemDetail").Select(x => x.Itemcode + ":" + x.OnProm));
+                Assert.Equal(3, Field<GridView>(view, "gvItemList").RowCount);
+            }));
+        }
+
+        [Fact]
+        public void Both_print_buttons_print_their_rows_with_the_group_type_and_brand()
+        {
+            Sta(() => Host(new ctrlRedundantStock(), view =>
+            {
+                var filters = Field<MelvinixCore.ctrInvDGTB>(view, "InvDGTB");
+                filters.cmbGroups.SelectedItem = "RSTEST";
+                filters.cmbBrands.SelectedItem = "RSBRAND";
+                GetStock(view);
+                string head = "\nDivision: *\nGroup: RSTEST\nType: *\nBrand: RSBRAND\n";
+                var report = Answer(() => Click(view, "btnPrint"), Preview).Single();
+                Assert.StartsWith("Redundant Stock\nCompany: \nBranch: " + head + "Redundant24|RSTEST|||8|390|100|100", report);
+                Assert.Equal(8, report.Split('\n').Length);
+                report = Answer(() => Click(view, "btnPrintDetail"), Preview).Single();
+                Assert.StartsWith("Redundant Stock Detail\nCompany: \nBranch: " + head + "Redundant24|RSTEST|RS-100|Wool scarf", report);
+                Assert.Contains("\nRedundant24|RSTEST|RS-200|Leather belt", report);
+            }));
+        }
+
+        [Fact]
+        public void A_failed_service_call_shows_the_error_and_enables_Get_Stock_again()
+        {
+            string url = RepRestService.GetInventoryURL();
+            SetInventoryUrl("http://127.0.0.1:1/");
+            try
+            {
+                Sta(() => Host(new ctrlRedundantStock(), view =>
+                {
+                    Assert.Equal(new[] { "Inventory: Error" }, Answer(() => Click(view, "btnGetStock"), Reply(DialogResult.OK)));
+                    Assert.True(PumpUntil(() => Field<SimpleButton>(view, "btnGetStock").Enabled));
+                    Assert.False(Field<Control>(view, "pgpProcessStock").Visible);
+                }));
+            }
+            finally { SetInventoryUrl(url); }
+        }
     }
 
     /// <summary>
@@ -45,7 +141,9 @@ namespace GalviZa.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
                     {
                         seen.Add(f);
-                        records.Add(seen.Count <= answers.Length ? answers[seen.Count - 1](f) : "unexpected " + f.Text);
+                        var answer = seen.Count <= answers.Length ? answers[seen.Count - 1] : g => "unexpected " + g.Text;
+                        // Answered outside the tick: Mono does not tick a timer again while its handler runs.
+                        f.BeginInvoke(new Action(() => records.Add(answer(f))));
                     }
                 };
                 timer.Start();

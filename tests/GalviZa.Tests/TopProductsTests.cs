@@ -69,7 +69,7 @@ namespace GalviZa.Tests
             {
                 Search(view, 3, 0, false);
                 Field<GridView>(view, "gvTopProducts").FocusedRowHandle = 0;
-                Dialogs.Run(() => Click(view, "btnAnalize"), onDialog: dialog =>
+                messages = Dialogs.Run(() => Click(view, "btnAnalize"), onDialog: dialog =>
                 {
                     var form = (frmAnalizeTopProduct)dialog;
                     Assert.Equal("V1-T1", form.TopItem.ItemCode);
@@ -82,7 +82,7 @@ namespace GalviZa.Tests
                     // A right-click on that row (header 22 px, rows 20 px) opens the popup.
                     typeof(frmAnalizeTopProduct).GetMethod("gvAnalize_MouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                         .Invoke(form, new object[] { grid, new MouseEventArgs(MouseButtons.Right, 1, 40, 32 + 20 * grid.FocusedRowHandle, 0) });
-                    messages = Dialogs.Run(() => Field<BarButtonItem>(form, "btnAddToWishlist").PerformClick());
+                    Field<BarButtonItem>(form, "btnAddToWishlist").PerformClick();
                     form.btnClose.PerformClick();
                 });
             });
