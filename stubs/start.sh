@@ -3,6 +3,9 @@
 # and runs the program; the stand-ins stop when the program ends.
 cd "$(dirname "$0")/.." || exit 1
 dotnet build GalviZa.sln || exit 1
-source stubs/standins.sh "${GALVIZA_DATA:-$HOME/.galviza}" stubs/demo
+data="${GALVIZA_DATA:-$HOME/.galviza}"
+mkdir -p "$data"
+[ -e "$data/partner-promotions.xml" ] || cp stubs/demo/partner-promotions.xml "$data/"
+source stubs/standins.sh "$data" stubs/demo
 mono src/bin/Debug/net48/GalviZa.exe
 stop_standins

@@ -1,4 +1,4 @@
--- Demo promotions of branch 1 (Main Street) on slow items; the partner service holds none of them until sent to it.
+-- Demo promotions of branch 1 (Main Street) on slow items; the partner stand-in's demo store (partner-promotions.xml) holds the two running ones.
 INSERT INTO Inventory (PartNumber, Description, InventoryGroup, Supplier, OnHandQty, LastReceivedCost, UnitPrice, Active) VALUES
 ('CO-800', 'Wool coat grey', 'CLOTHING', 'S001', 6, 450, 799, 1),
 ('GL-810', 'Leather gloves', 'ACCESSORIES', 'S002', 11, 90, 159, 1),
