@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GalviZa;
@@ -11,7 +8,7 @@ using GalviZa.Controls;
 using MelvinixDataLib;
 using Xunit;
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
-using static GalviZa.Tests.InventoryViewDriver;
+using static GalviZa.Tests.UiDriver;
 
 namespace GalviZa.Tests
 {
@@ -81,7 +78,7 @@ namespace GalviZa.Tests
             {
                 Search(view, "btnSearch");
                 Field<GridView>(view, "gvMaster").FocusedRowHandle = 1;
-                messages = Answering(() => Click(view, "btnAddToWishlist"));
+                messages = Answer(() => Click(view, "btnAddToWishlist"), Reply(DialogResult.OK));
             }));
 
             Assert.Contains(messages, m => m.Contains("V2-B200"));
@@ -107,100 +104,6 @@ namespace GalviZa.Tests
                     Assert.Equal(5, Field<GridView>(form, "gvMaster").RowCount);
                 }
             });
-        }
-    }
-
-    /// <summary>
-    /// Drives WinForms views from the tests: an STA thread, a host form, button clicks, a message
-    /// pump, and answering the message boxes a click opens.
-    /// </summary>
-    static class InventoryViewDriver
-    {
-        // Mono's WinForms context posts to the first thread that ever made a control, which is
-        // gone after that test: a background worker started by a click reports back through this
-        // one instead, run while the test pumps.
-        [ThreadStatic] static PostQueue posted;
-        static PostQueue Posted => posted ?? (posted = new PostQueue());
-
-        sealed class PostQueue : SynchronizationContext
-        {
-            readonly ConcurrentQueue<Action> queue = new ConcurrentQueue<Action>();
-            public override void Post(SendOrPostCallback d, object state) { queue.Enqueue(() => d(state)); }
-            public void Run() { while (queue.TryDequeue(out Action work)) work(); }
-        }
-
-        public static void Sta(Action body)
-        {
-            Exception failure = null;
-            var thread = new Thread(() =>
-            {
-                try { body(); }
-                catch (Exception e) { failure = e; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (failure != null)
-                throw new Exception("UI thread failed: " + failure.Message, failure);
-        }
-
-        public static void Host(Control view, Action<Control> body)
-        {
-            using (var form = new Form { Width = 1200, Height = 700 })
-            {
-                view.Dock = DockStyle.Fill;
-                form.Controls.Add(view);
-                form.Show();
-                Application.DoEvents();
-                body(view);
-            }
-        }
-
-        public static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        public static void Click(object owner, string button)
-        {
-            SynchronizationContext.SetSynchronizationContext(Posted);
-            Field<SimpleButton>(owner, button).PerformClick();
-            Application.DoEvents();
-        }
-
-        public static bool PumpUntil(Func<bool> done, int timeoutMs = 30000)
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (!done())
-            {
-                if (DateTime.Now > end)
-                    return false;
-                Application.DoEvents();
-                Posted.Run();
-                Thread.Sleep(20);
-            }
-            return true;
-        }
-
-        /// <summary>Runs act, closing every message box it opens; returns their texts.</summary>
-        public static List<string> Answering(Action act)
-        {
-            var texts = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    var text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box);
-                    texts.Add(box.Text + ": " + (text ?? ""));
-                    box.DialogResult = DialogResult.OK;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            return texts;
         }
     }
 }

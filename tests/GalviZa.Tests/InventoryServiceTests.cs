@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using MelvinixDataLib;
 using Xunit;
 using static GalviZa.InvRestClasses;
-using static GalviZa.Tests.InventoryViewDriver;
+using static GalviZa.Tests.UiDriver;
 using SO = GalviZa.clsBranchInventory.StockOption;
 
 namespace GalviZa.Tests
@@ -113,8 +113,8 @@ namespace GalviZa.Tests
         {
             MelvinixCustomer chosen = null;
             System.Collections.Generic.List<string> messages = null;
-            // The dialog opens on its own; View only gives it a UI thread whose awaits come back.
-            Dialogs.View(() => new System.Windows.Forms.Panel(), _ => messages = Dialogs.Run(() =>
+            // The dialog opens on its own; Sta only gives it a UI thread whose awaits come back.
+            Sta(() => messages = Answer(() =>
             {
                 var form = new frmMasterCustList { CellNumber = "0821234567" };
                 form.Show();

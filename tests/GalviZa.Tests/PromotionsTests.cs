@@ -1,14 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using MelvinixDataLib;
 using MelvinixMyBonus;
 using Xunit;
-using static GalviZa.Tests.InventoryViewDriver;
-using static GalviZa.Tests.RedStockDriver;
+using static GalviZa.Tests.UiDriver;
 
 namespace GalviZa.Tests
 {
@@ -18,7 +19,12 @@ namespace GalviZa.Tests
     /// </summary>
     public class PromotionsTests
     {
-        static PromotionsTests() => UseOwnPartnerStore();
+        /// <summary>The partner stand-in keeps its promotions in a folder of the test run's own.</summary>
+        static PromotionsTests()
+        {
+            if (Environment.GetEnvironmentVariable("MYBONUS_PARTNER_DIR") == null)
+                Environment.SetEnvironmentVariable("MYBONUS_PARTNER_DIR", Path.Combine(Path.GetTempPath(), "redstock-partner-" + Guid.NewGuid().ToString("N")));
+        }
 
         static List<Promotion> Listed(Control view) => (List<Promotion>)Field<BindingSource>(view, "bsPromotion").DataSource;
 
@@ -123,6 +129,12 @@ namespace GalviZa.Tests
                     Assert.Equal((!proc, !proc, max), (method.Properties.ReadOnly, value.ReadOnly, value.Properties.MaxValue));
                 }
             }));
+        }
+
+        static void CloseDropDown(LookUpEdit edit)
+        {
+            var box = edit.Controls.OfType<ComboBox>().Single();
+            typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
         }
     }
 }

@@ -6,7 +6,7 @@ using GalviZa.Controls;
 using MelvinixDataLib;
 using Xunit;
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
-using static GalviZa.Tests.InventoryViewDriver;
+using static GalviZa.Tests.UiDriver;
 
 namespace GalviZa.Tests
 {

@@ -8,7 +8,7 @@ using MelvinixDataLib;
 using Xunit;
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
 using TopProduct = GalviZa.clsBranchInventory.TopProduct;
-using static GalviZa.Tests.InventoryViewDriver;
+using static GalviZa.Tests.UiDriver;
 
 namespace GalviZa.Tests
 {
@@ -25,7 +25,7 @@ namespace GalviZa.Tests
             Field<SpinEdit>(view, "seTop").Value = top;
             Field<RadioGroup>(view, "rgTopOption").SelectedIndex = byIndex;
             Field<CheckEdit>(view, "chkNewProducts").Checked = newProducts;
-            var messages = Dialogs.Run(() =>
+            var messages = Answer(() =>
             {
                 Click(view, "btnSearch");
                 Assert.True(PumpUntil(() => Field<SimpleButton>(view, "btnSearch").Enabled));
@@ -43,7 +43,7 @@ namespace GalviZa.Tests
         [Fact]
         public void Search_ranks_by_quantity_or_value_and_lists_new_products()
         {
-            Dialogs.View(() => new ctrlTopProductsOnly(), view =>
+            Sta(() => Host(new ctrlTopProductsOnly(), view =>
             {
                 var rows = Search(view, 2, 0, true);
                 Assert.Equal(new[] { "V1-T1:10:True", "V1-T2:6:False" }, rows.Select(x => x.ItemCode + ":" + x.Qty + ":" + x.IsLocal));
@@ -56,7 +56,7 @@ namespace GalviZa.Tests
                 rows = Search(view, 2, 1, false);
                 Assert.Equal(new[] { "V1-T3:300", "V1-T2:120" }, rows.Select(x => x.ItemCode + ":" + x.Selling));
                 Assert.False(Field<Control>(view, "gcNewProducts").Visible);
-            });
+            }));
         }
 
         [Fact]
@@ -65,11 +65,11 @@ namespace GalviZa.Tests
             DeleteWish("V1-T1");
             List<clsBranchInventory.AnalizeItemStats2> stats = null;
             List<string> messages = null;
-            Dialogs.View(() => new ctrlTopProductsOnly(), view =>
+            Sta(() => Host(new ctrlTopProductsOnly(), view =>
             {
                 Search(view, 3, 0, false);
                 Field<GridView>(view, "gvTopProducts").FocusedRowHandle = 0;
-                messages = Dialogs.Run(() => Click(view, "btnAnalize"), onDialog: dialog =>
+                messages = Answer(() => Click(view, "btnAnalize"), dialog =>
                 {
                     var form = (frmAnalizeTopProduct)dialog;
                     Assert.Equal("V1-T1", form.TopItem.ItemCode);
@@ -84,8 +84,9 @@ namespace GalviZa.Tests
                         .Invoke(form, new object[] { grid, new MouseEventArgs(MouseButtons.Right, 1, 40, 32 + 20 * grid.FocusedRowHandle, 0) });
                     Field<BarButtonItem>(form, "btnAddToWishlist").PerformClick();
                     form.btnClose.PerformClick();
+                    return null;
                 });
-            });
+            }));
 
             Assert.Equal(new[] { "1:Branch One:4", "2:Branch Two:6" }, stats.OrderBy(x => x.BranchID).Select(x => x.BranchID + ":" + x.ListName + ":" + x.SellingQtyTotal));
             Assert.Equal(2, messages.Count);
@@ -100,15 +101,15 @@ namespace GalviZa.Tests
         public void Add_to_wishlist_writes_the_selected_top_product()
         {
             DeleteWish("V1-T2");
-            Dialogs.View(() => new ctrlTopProductsOnly(), view =>
+            Sta(() => Host(new ctrlTopProductsOnly(), view =>
             {
                 Search(view, 3, 0, false);
                 Field<GridView>(view, "gvTopProducts").FocusedRowHandle = 1;
-                Dialogs.Run(() => Click(view, "btnAddToWishlist"), "No");
+                Answer(() => Click(view, "btnAddToWishlist"), Reply(DialogResult.No));
                 using (var db = new MelvinixDataContext())
                     Assert.False(db.InventoryWishLists.Any(x => x.ItemCode == "V1-T2"));
-                Dialogs.Run(() => Click(view, "btnAddToWishlist"));
-            });
+                Answer(() => Click(view, "btnAddToWishlist"));
+            }));
 
             using (var db = new MelvinixDataContext())
             {

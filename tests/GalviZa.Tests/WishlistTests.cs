@@ -8,7 +8,7 @@ using GalviZa.Controls;
 using MelvinixDataLib;
 using Xunit;
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
-using static GalviZa.Tests.InventoryViewDriver;
+using static GalviZa.Tests.UiDriver;
 
 namespace GalviZa.Tests
 {
@@ -32,7 +32,7 @@ namespace GalviZa.Tests
         static List<string> Focus(Control view, string itemCode, string button)
         {
             Field<GridView>(view, "gvWishList").FocusedRowHandle = Rows(view).FindIndex(x => x.ItemCode == itemCode);
-            return Dialogs.Run(() =>
+            return Answer(() =>
             {
                 Click(view, button);
                 Assert.True(PumpUntil(() => !Field<BackgroundWorker>(view, "bgwAnalize").IsBusy && !Field<BackgroundWorker>(view, "bgwLoad").IsBusy && !Field<Control>(view, "pgpProcessStock").Visible));
@@ -42,7 +42,7 @@ namespace GalviZa.Tests
         [Fact]
         public void Load_lists_the_wish_list_with_each_filter()
         {
-            Dialogs.View(() => new ctrlManageWishlist(), view =>
+            Sta(() => Host(new ctrlManageWishlist(), view =>
             {
                 Assert.Equal(new[] { "V1-L1", "V1-L2", "V1-L3" }, Load(view, "V1LIST", 0));
                 Assert.Equal(new[] { "V1-L1", "V1-L3" }, Load(view, "V1LIST", 1));
@@ -51,21 +51,21 @@ namespace GalviZa.Tests
                 Field<DateEdit>(view, "deFromDate").DateTime = DateTime.Today.AddDays(-10);
                 Assert.Equal(new[] { "V1-L1" }, Load(view, "V1LIST", 1));
                 Assert.Equal(1, Field<GridView>(view, "gvWishList").RowCount);
-            });
+            }));
         }
 
         [Fact]
         public void Remove_deletes_the_row_once_confirmed()
         {
-            Dialogs.View(() => new ctrlManageWishlist(), view =>
+            Sta(() => Host(new ctrlManageWishlist(), view =>
             {
                 Load(view, "V1WISH", 0);
                 Field<GridView>(view, "gvWishList").FocusedRowHandle = Rows(view).FindIndex(x => x.ItemCode == "V1-W4");
-                Dialogs.Run(() => Click(view, "btnRemove"), "No");
+                Answer(() => Click(view, "btnRemove"), Reply(DialogResult.No));
                 Assert.Contains(Rows(view), x => x.ItemCode == "V1-W4");
                 Assert.Contains(Focus(view, "V1-W4", "btnRemove"), m => m.Contains("V1-W4"));
                 Assert.DoesNotContain(Rows(view), x => x.ItemCode == "V1-W4");
-            });
+            }));
             using (var db = new MelvinixDataContext())
                 Assert.False(db.InventoryWishLists.Any(x => x.ItemCode == "V1-W4"));
         }
@@ -73,7 +73,7 @@ namespace GalviZa.Tests
         [Fact]
         public void Analyse_shows_the_branch_and_All_rows_and_the_branch_record()
         {
-            Dialogs.View(() => new ctrlManageWishlist(), view =>
+            Sta(() => Host(new ctrlManageWishlist(), view =>
             {
                 Load(view, "V1WISH", 0);
                 Assert.Empty(Focus(view, "V1-W1", "btnAnalize"));
@@ -85,7 +85,7 @@ namespace GalviZa.Tests
 
                 Assert.Contains(Focus(view, "V1-W3", "btnAnalize"), m => m.Contains("cannot be reached"));
                 Assert.Equal(0, Field<BindingSource>(view, "bsStats").Count);
-            });
+            }));
         }
 
         [Fact]
@@ -93,22 +93,23 @@ namespace GalviZa.Tests
         {
             string branchSupplier = null;
             List<string> suppliers = null;
-            Dialogs.View(() => new ctrlManageWishlist(), view =>
+            Sta(() => Host(new ctrlManageWishlist(), view =>
             {
                 Load(view, "V1WISH", 0);
                 Focus(view, "V1-W5", "btnAnalize");
-                Dialogs.Run(() => Click(view, "btnAddToInventory"), onDialog: form => ((frmCompareSupplier)form).btnCloseCustForm.PerformClick());
+                Answer(() => Click(view, "btnAddToInventory"), form => { ((frmCompareSupplier)form).btnCloseCustForm.PerformClick(); return null; });
 
                 Focus(view, "V1-W1", "btnAnalize");
-                Dialogs.Run(() => Click(view, "btnAddToInventory"), onDialog: form =>
+                Answer(() => Click(view, "btnAddToInventory"), form =>
                 {
                     branchSupplier = Field<TextEdit>(form, "txtBranchSupplier").Text;
                     suppliers = ((List<MelvinixCore.Classes.SupplierClass.SupplierList>)Field<BindingSource>(form, "bsSupplierList").DataSource).Select(x => x.SupplierNumber).ToList();
                     Field<LookUpEdit>(form, "luSuppliers").EditValue = "S1";
                     ((frmCompareSupplier)form).btnSelectSupp.PerformClick();
+                    return null;
                 });
                 Assert.True(PumpUntil(() => !Field<BackgroundWorker>(view, "bgwLoad").IsBusy));
-            });
+            }));
 
             Assert.Equal("Beta Two Supplies", branchSupplier);
             Assert.Contains("S2", suppliers);
