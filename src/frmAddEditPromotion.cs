@@ -35,13 +35,10 @@ namespace GalviZa
             string code = txtItemCode.Text.Trim();
             if (code == "" || Items.Any(x => x.ItemCode == code))
                 return;
-            using (MelvinixDataContext dc = new MelvinixDataContext())
+            if (!InventoryDLLINQ.IsItemInInventory(code))
             {
-                if (!dc.Inventories.Any(x => x.PartNumber == code))
-                {
-                    XtraMessageBox.Show("Item " + code + " is not in the inventory.", "Promotion", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
+                XtraMessageBox.Show("Item " + code + " is not in the inventory.", "Promotion", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             Items.Add(new PromotionItem() { ItemCode = code });
             bsItems.ResetBindings(false);

@@ -32,10 +32,6 @@ namespace GalviZa.Controls
 
         private void ctrlManageWishlist_Load(object sender, EventArgs e)
         {
-            for (int w = 0; w < pnlInventory.Controls.Count; w++)
-            {
-                pnlInventory.Controls.RemoveAt(w);
-            }
             InvDGTB.Dock = DockStyle.Fill;
             InvDGTB.IsInventory = true;
             pnlInventory.Controls.Add(InvDGTB);

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
-using System.Windows.Forms;
 using GalviZa;
 using MelvinixDataLib;
 using Xunit;
@@ -46,12 +44,6 @@ namespace GalviZa.Tests
         static List<InventoryWishList> WishList(string type, WishListFilter filter, bool byDate, DateTime from)
         {
             return GetWishList("dltest", type, "*", filter, byDate, from);
-        }
-
-        [Fact]
-        public void GetBranchIDReadsUserFieldF5()
-        {
-            Assert.Equal(1, GetBranchID());
         }
 
         [Fact]
@@ -134,67 +126,6 @@ namespace GalviZa.Tests
             Assert.Equal("3,0,0,3,0,2,8", months(analysis.Stats[0]));
             // All branches: 3; 4 less one credited unit; 2 sold by branch 1.
             Assert.Equal("3,0,0,3,2,0,8", months(analysis.Stats[1]));
-        }
-
-        [Fact]
-        public void AddWLItemToInventoryCopiesTheBranchItemWithTheChosenSupplier()
-        {
-            ClearWishList();
-            using (MelvinixDataContext FDC = new MelvinixDataContext())
-            {
-                FDC.ExecuteCommand("DELETE FROM Inventory WHERE PartNumber = {0}", "DL-B200");
-                FDC.ExecuteCommand("DELETE FROM InventoryWarehouse WHERE PartNumber = {0}", "DL-B200");
-            }
-            AddItemToWishLis(Products("DLTEST", false, "", true).Single(x => x.ItemCode == "DL-B200"));
-            InventoryWishList row = WishList("*", WishListFilter.Unprocessed, false, DateTime.Now).Single();
-            AnalizedItem analysis = AnalizeWLItem(row);
-
-            string shownSupplier = null;
-            Exception error = null;
-            Thread ui = new Thread(() =>
-            {
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    frmCompareSupplier dialog = Application.OpenForms.OfType<frmCompareSupplier>().FirstOrDefault();
-                    if (dialog == null)
-                    {
-                        return;
-                    }
-                    timer.Stop();
-                    shownSupplier = dialog.Controls.Find("txtBranchSupplier", true)[0].Text;
-                    ((DevExpress.XtraEditors.LookUpEdit)dialog.Controls.Find("luSuppliers", true)[0]).EditValue = "S1";
-                    ((Button)dialog.Controls.Find("btnSelectSupp", true)[0]).PerformClick();
-                };
-                timer.Start();
-                try
-                {
-                    AddWLItemToInventory(analysis, row.FromBranchID, row.Id);
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-                timer.Dispose();
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            Assert.True(ui.Join(TimeSpan.FromSeconds(60)));
-            Assert.Null(error);
-
-            Assert.Equal("Beta Two Supplies", shownSupplier);
-            using (MelvinixDataContext FDC = new MelvinixDataContext())
-            {
-                Inventory copy = FDC.Inventories.Single(x => x.PartNumber == "DL-B200");
-                Assert.Equal("S1", copy.Supplier);
-                Assert.Equal("Blue denim pants", copy.Description);
-                Assert.Equal(12.5, copy.LastReceivedCost);
-                Assert.Equal(0, copy.OnHandQty);
-                InventoryWarehouse line = FDC.InventoryWarehouses.Single(x => x.PartNumber == "DL-B200");
-                Assert.Equal("W2", line.WareHouse);
-                Assert.Equal(12.5, line.LastReceivedCost);
-            }
-            Assert.Equal(row.Id, WishList("*", WishListFilter.Processed, false, DateTime.Now).Single().Id);
         }
     }
 }

@@ -84,7 +84,7 @@ namespace GalviZa.Tests
                 Assert.Equal("V1-W1", ((Inventory)Field<BindingSource>(view, "bsInventory").Current).PartNumber);
 
                 Assert.Contains(Focus(view, "V1-W3", "btnAnalize"), m => m.Contains("cannot be reached"));
-                Assert.Equal(0, Field<BindingSource>(view, "bsStats").Count);
+                Assert.Empty(Field<BindingSource>(view, "bsStats"));
             }));
         }
 

@@ -120,17 +120,15 @@ namespace DevExpress.XtraGrid.Views.Base
         void Reload()
         {
             IEnumerable items = source is BindingSource bs ? bs.List : source is IListSource ls ? ls.GetList() : source as IEnumerable;
-            var before = Rows;
             Rows = items == null || items is string ? new List<object>() : items.Cast<object>().ToList();
-            // Other rows than before: the earlier selection no longer applies, and none is made here.
-            if (before == null || !before.SequenceEqual(Rows)) selected.Clear();
+            selected.RemoveWhere(h => h >= Rows.Count);
             Fill();
             int f = source is BindingSource b && IsRow(b.Position) ? b.Position : IsRow(focused) ? focused : Rows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
             if (f == focused) { ShowFocus(); ShowSelection(); GridControl?.FocusedRowMoved(this); }
-            else SetFocus(f, false, false);
+            else SetFocus(f, false);
         }
 
-        void SetFocus(int handle, bool fromGrid, bool select = true)
+        void SetFocus(int handle, bool fromGrid)
         {
             if (handle != GridControl.InvalidRowHandle && !IsRow(handle)) return;
             int prev = focused;
@@ -142,7 +140,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (source is BindingSource bs && IsRow(handle) && handle < bs.Count && bs.Position != handle) bs.Position = handle;
                 if (!fromGrid)
                 {
-                    if (select && MultiSelect && IsRow(handle) && prev != handle)
+                    if (MultiSelect && IsRow(handle) && prev != handle)
                     {
                         selChanged = !(selected.Count == 1 && selected.Contains(handle));
                         selected.Clear();
