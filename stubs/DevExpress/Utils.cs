@@ -30,8 +30,8 @@ namespace DevExpress.UserSkins
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum SummaryItemType { Sum }
+    public enum UnboundColumnType { Integer }
 }
 
 namespace DevExpress.XtraPrinting
@@ -41,9 +41,9 @@ namespace DevExpress.XtraPrinting
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum DefaultBoolean { True, False }
+    public enum FormatType { None, Numeric }
+    public enum HorzAlignment { Far }
 
     // A collection with AddRange that tells its owner when it changes.
     public class DxCollection<T> : Collection<T>

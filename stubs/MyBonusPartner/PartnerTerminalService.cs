@@ -26,7 +26,6 @@ namespace MelvinixMyBonus.PartnerTerminalService
         public DateTime DateTo { get; set; }
         public string Status { get; set; }
         public string StatusDescription { get; set; }
-        public string[] Items { get; set; }
     }
 
     public class PartnerTerminalServiceClient

@@ -15,7 +15,6 @@ namespace SqlServerStub
 
 	class Session
 	{
-		static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 		static int lastTran;
 
 		readonly TcpClient client;
@@ -152,7 +151,7 @@ namespace SqlServerStub
 				return;
 			}
 			EnvChange(1, catalog, "master");
-			w.Write((byte)0xE3); w.Write((ushort)8); w.Write((byte)7); w.Write((byte)5); w.Write(Collation); w.Write((byte)0);
+			w.Write((byte)0xE3); w.Write((ushort)8); w.Write((byte)7); w.Write((byte)5); w.Write(Tds.Collation); w.Write((byte)0);
 			string prog = "Microsoft SQL Server";
 			w.Write((byte)0xAD); w.Write((ushort)(10 + prog.Length * 2)); w.Write((byte)1);
 			w.Write((byte)(version >> 24)); w.Write((byte)(version >> 16)); w.Write((byte)(version >> 8)); w.Write((byte)version);
@@ -182,11 +181,9 @@ namespace SqlServerStub
 			int p = SkipHeaders(m);
 			while (p < m.Length)
 			{
-				int nl = BitConverter.ToUInt16(m, p); p += 2;
-				string proc;
-				if (nl == 0xFFFF) { proc = BitConverter.ToUInt16(m, p) == 10 ? "sp_executesql" : "#" + BitConverter.ToUInt16(m, p); p += 2; }
-				else { proc = Encoding.Unicode.GetString(m, p, nl * 2); p += nl * 2; }
-				p += 2;
+				// the procedure comes by id (0xFFFF, id): LINQ to SQL sends sp_executesql, id 10
+				int proc = BitConverter.ToUInt16(m, p + 2);
+				p += 6;
 				var args = new List<KeyValuePair<string, object>>();
 				while (p < m.Length && m[p] != 0xFF && m[p] != 0x80)
 				{
@@ -195,16 +192,16 @@ namespace SqlServerStub
 					args.Add(new KeyValuePair<string, object>(name, Tds.ReadValue(m, ref p)));
 				}
 				bool ok = true;
-				if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) && args.Count > 0)
+				if (proc == 10 && args.Count > 0)
 				{
 					var pars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 					foreach (var a in args.Skip(2))
 						pars[a.Key.StartsWith("@") ? a.Key : "@" + a.Key] = a.Value;
 					ok = Execute(args[0].Value as string ?? "", pars, true);
 				}
-				else if (!proc.Equals("sp_reset_connection", StringComparison.OrdinalIgnoreCase))
+				else
 				{
-					Error("Could not find stored procedure '" + proc + "'.", 2812, 16);
+					Error("Could not find stored procedure #" + proc + ".", 2812, 16);
 					ok = false;
 				}
 				w.Write((byte)0x79); w.Write(ok ? 0 : 1);
@@ -362,7 +359,6 @@ namespace SqlServerStub
 				case bool b: return b ? 1L : 0L;
 				case DateTime d: return Tds.Quantize(d);
 				case decimal d: return (double)d;
-				case Guid g: return g.ToString();
 				default: return v;
 			}
 		}

@@ -9,28 +9,17 @@ namespace SqlServerStub
 	class Sql
 	{
 		readonly List<Tok> t;
-		readonly Dictionary<string, object> pars, tables = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+		readonly Dictionary<string, object> pars;
+		readonly Dictionary<string, string> tables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		readonly Func<string, string, string> column;
 
 		Sql(List<Tok> toks, Dictionary<string, object> pars, Func<string, string, string> column)
 		{
 			t = toks; this.pars = pars; this.column = column ?? ((x, y) => null);
-			// aliases of tables and of subqueries: FROM [T] AS [t0], (SELECT ...) AS [t1]
-			for (int i = 1; i + 1 < t.Count; i++)
-				if (t[i].Is("AS") && t[i + 1].Kind == T.Word)
-				{
-					string alias = t[i + 1].Text.Trim('[', ']', '"');
-					if (t[i - 1].Is(")"))
-					{
-						int j = i - 1;
-						for (int d = 0; j >= 0; j--)
-							if (t[j].Is(")")) d++;
-							else if (t[j].Is("(") && --d == 0) break;
-						tables[alias] = new[] { j + 1, i - 1 };
-					}
-					else if (t[i - 1].Kind == T.Word && i >= 2 && (t[i - 2].Is("FROM") || t[i - 2].Is("JOIN") || t[i - 2].Is(".")))
-						tables[alias] = t[i - 1].Text.Trim('[', ']', '"');
-				}
+			// aliases of tables: FROM [T] AS [t0]
+			for (int i = 2; i + 1 < t.Count; i++)
+				if (t[i].Is("AS") && t[i + 1].Kind == T.Word && t[i - 1].Kind == T.Word && (t[i - 2].Is("FROM") || t[i - 2].Is("JOIN") || t[i - 2].Is(".")))
+					tables[t[i + 1].Text.Trim('[', ']', '"')] = t[i - 1].Text.Trim('[', ']', '"');
 		}
 
 		enum T { Word, Str, Num, Param, Punct }
@@ -41,9 +30,8 @@ namespace SqlServerStub
 			public bool Is(string s) => (Kind == T.Word || Kind == T.Punct) && string.Equals(Text, s, StringComparison.OrdinalIgnoreCase);
 		}
 
-		const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
 		static readonly HashSet<string> StrFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-			{ "UPPER", "LOWER", "LTRIM", "RTRIM", "TRIM", "SUBSTRING", "SUBSTR", "REPLACE", "LEFT", "RIGHT", "ISNULL", "COALESCE", "CHAR", "NCHAR", "STR" };
+			{ "UPPER", "LOWER", "LTRIM", "RTRIM", "TRIM", "SUBSTR", "REPLACE", "LEFT", "RIGHT", "COALESCE", "CHAR", "NCHAR", "STR" };
 
 		static List<Tok> Lex(string s)
 		{
@@ -73,10 +61,7 @@ namespace SqlServerStub
 				}
 				else if (char.IsDigit(c) || (c == '.' && i + 1 < s.Length && char.IsDigit(s[i + 1])))
 				{
-					if (c == '0' && i + 1 < s.Length && (s[i + 1] == 'x' || s[i + 1] == 'X'))
-						for (i += 2; i < s.Length && Uri.IsHexDigit(s[i]); i++) { }
-					else
-						for (i++; i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '.' || ((s[i] == '-' || s[i] == '+') && (s[i - 1] == 'e' || s[i - 1] == 'E'))); i++) { }
+					for (i++; i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '.' || ((s[i] == '-' || s[i] == '+') && (s[i - 1] == 'e' || s[i - 1] == 'E'))); i++) { }
 					k = T.Num;
 				}
 				else if (char.IsLetter(c) || c == '_' || c == '@' || c == '#')
@@ -171,22 +156,6 @@ namespace SqlServerStub
 			return "TEXT";
 		}
 
-		static string Part(string p, out string unit)
-		{
-			switch (p.ToLowerInvariant())
-			{
-				case "year": case "yy": case "yyyy": unit = "years"; return "%Y";
-				case "month": case "mm": case "m": unit = "months"; return "%m";
-				case "day": case "dd": case "d": unit = "days"; return "%d";
-				case "dayofyear": case "dy": case "y": unit = "days"; return "%j";
-				case "weekday": case "dw": unit = "days"; return "%w";
-				case "hour": case "hh": unit = "hours"; return "%H";
-				case "minute": case "mi": case "n": unit = "minutes"; return "%M";
-				case "millisecond": case "ms": unit = "ms"; return "%f";
-				default: unit = "seconds"; return "%S";
-			}
-		}
-
 		/// Whether an operand beside the '+' at i is a string, so that the '+' concatenates.
 		bool IsConcat(int i)
 		{
@@ -236,57 +205,19 @@ namespace SqlServerStub
 					else limit = t[++i].Text;
 					continue;
 				}
-				else if (k.Kind == T.Param && s.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase))
-					s = "last_insert_rowid()";
-				else if (k.Kind == T.Param && s.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase))
-					s = "changes()";
-				else if (k.Kind == T.Param && s.Equals("@@DATEFIRST", StringComparison.OrdinalIgnoreCase))
-					s = "7";
-				else if (k.Kind == T.Num && s.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
-					s = "X'" + s.Substring(2) + "'";
 				else if (k.Is("+") && IsConcat(i))
 					s = "||";
 				else if (call && k.Kind == T.Word)
 				{
-					string u = s.ToUpperInvariant(), unit;
-					switch (u)
+					switch (s.ToUpperInvariant())
 					{
 						case "SCOPE_IDENTITY": s = "last_insert_rowid()"; break;
-						case "GETDATE": case "SYSDATETIME": s = Now; break;
-						case "LEN": s = "length(" + Arg(0) + ")"; break;
-						case "COUNT_BIG": s = "COUNT(" + Arg(0) + ")"; break;
-						case "ISNULL": s = "ifnull(" + Arg(0) + ", " + Arg(1) + ")"; break;
-						case "SUBSTRING": s = "substr(" + Arg(0) + ", " + Arg(1) + ", " + Arg(2) + ")"; break;
-						case "CHARINDEX": s = "instr(" + Arg(1) + ", " + Arg(0) + ")"; break;
 						case "CONVERT": s = Cast(Arg(1), Text(t, args[0])); break;
 						case "CAST":
 							{
 								int asAt = close - 1;
 								while (asAt > i + 2 && !t[asAt].Is("AS")) asAt--;
 								s = asAt > i + 2 ? Cast(Level(i + 2, asAt), Text(t, new[] { asAt + 1, close })) : null;
-								break;
-							}
-						case "YEAR": case "MONTH": case "DAY":
-							s = "CAST(strftime('" + Part(u, out unit) + "', " + Arg(0) + ") AS INTEGER)"; break;
-						case "DATEPART":
-							{
-								string f = Part(Text(t, args[0]), out unit);
-								s = "CAST(strftime('" + f + "', " + Arg(1) + ") AS INTEGER)" + (f == "%w" ? " + 1" : "");
-								break;
-							}
-						case "DATEADD":
-							Part(Text(t, args[0]), out unit);
-							s = "strftime('%Y-%m-%d %H:%M:%f', " + Arg(2) + ", (" + (unit == "ms" ? "(" + Arg(1) + ") / 1000.0) || ' seconds')" : Arg(1) + ") || ' " + unit + "')"); break;
-						case "DATEDIFF":
-							{
-								Part(Text(t, args[0]), out unit);
-								string x = Arg(1), y = Arg(2);
-								string Y(string d) => "CAST(strftime('%Y', " + d + ") AS INTEGER)";
-								string M(string d) => "CAST(strftime('%m', " + d + ") AS INTEGER)";
-								s = unit == "years" ? "(" + Y(y) + " - " + Y(x) + ")"
-									: unit == "months" ? "((" + Y(y) + " - " + Y(x) + ") * 12 + " + M(y) + " - " + M(x) + ")"
-									: unit == "days" ? "CAST(julianday(date(" + y + ")) - julianday(date(" + x + ")) AS INTEGER)"
-									: "CAST((julianday(" + y + ") - julianday(" + x + ")) * " + (unit == "hours" ? "24" : unit == "minutes" ? "1440" : unit == "ms" ? "86400000" : "86400") + " AS INTEGER)";
 								break;
 							}
 						default: s = null; break;
@@ -335,8 +266,6 @@ namespace SqlServerStub
 			return r;
 		}
 
-		static string Alias(List<Tok> t, int[] it) => t[it[1] - 1].Text.Trim('[', ']', '"');
-
 		string Infer(int a, int b, int depth = 0)
 		{
 			if (b - a >= 2 && t[b - 2].Is("AS")) b -= 2;
@@ -354,13 +283,8 @@ namespace SqlServerStub
 			if (b - a == 3 && t[a + 1].Is("."))
 			{
 				string col = t[a + 2].Text.Trim('[', ']', '"');
-				tables.TryGetValue(t[a].Text.Trim('[', ']', '"'), out object src);
-				if (src is int[] q)
-				{
-					var it = Items(q[0], q[1])?.FirstOrDefault(x => string.Equals(Alias(t, x), col, StringComparison.OrdinalIgnoreCase));
-					return it == null ? null : Sub(it[0], it[1]);
-				}
-				return column(src as string, col);
+				tables.TryGetValue(t[a].Text.Trim('[', ']', '"'), out string src);
+				return column(src, col);
 			}
 			if (t[a].Is("CASE"))
 			{
@@ -405,15 +329,13 @@ namespace SqlServerStub
 				var args = Args(t, a + 1, b - 1);
 				switch (t[a].Text.ToUpperInvariant())
 				{
-					case "COUNT": case "LEN": case "DATEPART": case "DATEDIFF": case "CHARINDEX": case "YEAR": case "MONTH": case "DAY": return "int";
-					case "COUNT_BIG": return "bigint";
-					case "SUM": case "MIN": case "MAX": case "AVG": case "ABS": case "ROUND": case "ISNULL": case "COALESCE": case "FLOOR": case "CEILING": return Sub(args[0][0], args[0][1]);
+					case "COUNT": return "int";
+					case "SUM": case "MIN": case "MAX": case "AVG": case "ABS": case "ROUND": case "COALESCE": case "FLOOR": case "CEILING": return Sub(args[0][0], args[0][1]);
 					case "CONVERT": return Text(t, args[0]).ToLowerInvariant();
 					case "CAST":
 						for (int i = b - 2; i > a + 2; i--)
 							if (t[i].Is("AS")) return Text(t, new[] { i + 1, b - 1 }).ToLowerInvariant();
 						return null;
-					case "GETDATE": case "DATEADD": case "SYSDATETIME": return "datetime";
 					default: return StrFuncs.Contains(t[a].Text) ? "nvarchar" : null;
 				}
 			}

@@ -13,7 +13,7 @@ namespace SqlServerStub
 	static class Tds
 	{
 		static readonly DateTime Epoch = new DateTime(1900, 1, 1);
-		static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+		internal static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 		static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
 		public class Col { public string Name; public Kind Kind; public byte Scale; }
@@ -25,21 +25,10 @@ namespace SqlServerStub
 			int len;
 			switch (t)
 			{
-				case 0x26: case 0x68: case 0x6D: case 0x6F: case 0x6E: case 0x24:
+				case 0x26: case 0x68: case 0x6D: case 0x6F:
 					p++;
 					len = m[p++];
 					return Take(m, ref p, len, b => Fixed(t, b));
-				case 0x30: return m[p++];
-				case 0x32: return m[p++] != 0;
-				case 0x34: return Take(m, ref p, 2, b => Fixed(0x26, b));
-				case 0x38: return Take(m, ref p, 4, b => Fixed(0x26, b));
-				case 0x7F: return Take(m, ref p, 8, b => Fixed(0x26, b));
-				case 0x3B: return Take(m, ref p, 4, b => Fixed(0x6D, b));
-				case 0x3E: return Take(m, ref p, 8, b => Fixed(0x6D, b));
-				case 0x3A: return Take(m, ref p, 4, b => Fixed(0x6F, b));
-				case 0x3D: return Take(m, ref p, 8, b => Fixed(0x6F, b));
-				case 0x7A: return Take(m, ref p, 4, b => Fixed(0x6E, b));
-				case 0x3C: return Take(m, ref p, 8, b => Fixed(0x6E, b));
 				case 0x6A: case 0x6C:
 					{
 						byte prec = m[p + 1], scale = m[p + 2];
@@ -52,29 +41,11 @@ namespace SqlServerStub
 							return new SqlDecimal(prec, scale, b[0] == 1, d).Value;
 						});
 					}
-				case 0x28:
-					len = m[p++];
-					return Take(m, ref p, len, b => new DateTime(1, 1, 1).AddDays(b[0] | b[1] << 8 | b[2] << 16));
-				case 0x29: case 0x2A: case 0x2B:
-					{
-						int scale = m[p++];
-						len = m[p++];
-						return Take(m, ref p, len, b =>
-						{
-							int tl = scale <= 2 ? 3 : scale <= 4 ? 4 : 5;
-							long units = 0;
-							for (int i = 0; i < tl; i++) units |= (long)b[i] << (8 * i);
-							long ticks = units * (long)Math.Pow(10, 7 - scale);
-							if (t == 0x29) return new DateTime(1, 1, 1).AddTicks(ticks);
-							var d = new DateTime(1, 1, 1).AddDays(b[tl] | b[tl + 1] << 8 | b[tl + 2] << 16).AddTicks(ticks);
-							return t == 0x2B ? d.AddMinutes(BitConverter.ToInt16(b, tl + 3)) : d;
-						});
-					}
-				case 0xE7: case 0xA7: case 0xEF: case 0xAF: case 0xA5: case 0xAD:
+				case 0xE7: case 0xA5:
 					{
 						int max = BitConverter.ToUInt16(m, p);
 						p += 2;
-						bool text = t != 0xA5 && t != 0xAD;
+						bool text = t == 0xE7;
 						if (text) p += 5;
 						byte[] b;
 						if (max == 0xFFFF)
@@ -85,17 +56,7 @@ namespace SqlServerStub
 							p += 2;
 							b = len == 0xFFFF ? null : Take(m, ref p, len, x => x) as byte[];
 						}
-						return b == null || !text ? (object)b : (t == 0xE7 || t == 0xEF ? Encoding.Unicode : Encoding.GetEncoding(1252)).GetString(b);
-					}
-				case 0x63: case 0x23: case 0x22:
-					{
-						p += 4;
-						if (t != 0x22) p += 5;
-						len = BitConverter.ToInt32(m, p);
-						p += 4;
-						if (len < 0) return null;
-						var b = (byte[])Take(m, ref p, len, x => x);
-						return t == 0x22 ? (object)b : (t == 0x63 ? Encoding.Unicode : Encoding.GetEncoding(1252)).GetString(b);
+						return b == null || !text ? (object)b : Encoding.Unicode.GetString(b);
 					}
 				default:
 					throw new NotSupportedException("TDS parameter type 0x" + t.ToString("X2"));
@@ -133,11 +94,9 @@ namespace SqlServerStub
 				case 0x26: return b.Length == 1 ? b[0] : b.Length == 2 ? BitConverter.ToInt16(b, 0) : b.Length == 4 ? BitConverter.ToInt32(b, 0) : (object)BitConverter.ToInt64(b, 0);
 				case 0x68: return b[0] != 0;
 				case 0x6D: return b.Length == 4 ? BitConverter.ToSingle(b, 0) : BitConverter.ToDouble(b, 0);
-				case 0x6F:
+				default:
 					return b.Length == 4 ? Epoch.AddDays(BitConverter.ToUInt16(b, 0)).AddMinutes(BitConverter.ToUInt16(b, 2))
 						: Epoch.AddDays(BitConverter.ToInt32(b, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) / 0.3));
-				case 0x6E: return b.Length == 4 ? BitConverter.ToInt32(b, 0) / 10000m : ((long)BitConverter.ToInt32(b, 0) << 32 | BitConverter.ToUInt32(b, 4)) / 10000m;
-				default: return new Guid(b);
 			}
 		}
 

@@ -8,8 +8,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, TabletOffice, OfficeUniversal }
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
+    public enum RibbonControlStyle { Office2013 }
+    public enum RibbonQuickAccessToolbarLocation { Hidden }
 
     public class RibbonForm : XtraEditors.XtraForm
     {

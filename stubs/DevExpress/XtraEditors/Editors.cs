@@ -189,8 +189,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)Item;
         public event ClosedEventHandler Closed;
 
-        static object Field(object row, string member)
-            => string.IsNullOrEmpty(member) ? row : TypeDescriptor.GetProperties(row)[member]?.GetValue(row);
+        static object Field(object row, string member) => string.IsNullOrEmpty(member) ? row : XtraGrid.Views.Base.ColumnView.ReadValue(row, member);
 
         void Pick()
         {

@@ -9,15 +9,13 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, NoBorder }
     public enum ButtonPredefines { Combo, Ellipsis }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum TextEditStyles { Standard, DisableTextEditor }
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class LookUpColumnInfo
@@ -34,32 +32,22 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; set; }
     }
 
+    // Held only: the grid shows a column's values as they are.
     public class ImageComboBoxItem
     {
-        public ImageComboBoxItem(string description, object value, int imageIndex)
-        {
-            Description = description; Value = value; ImageIndex = imageIndex;
-        }
-        public string Description { get; set; }
-        public object Value { get; set; }
-        public int ImageIndex { get; set; }
-        public override string ToString() => Description;
+        public ImageComboBoxItem(string description, object value, int imageIndex) { }
     }
 
     public class ClosedEventArgs : EventArgs { }
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
 
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
-    }
+    public class ButtonPressedEventArgs : EventArgs { }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Simple, Regular, RegEx, Numeric, DateTime }
+    public enum MaskType { RegEx }
 
     // Stored only: the masked editors in the source are read-only.
     public class MaskProperties

@@ -87,7 +87,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!MultiSelect || !IsRow(rowHandle) || !selected.Add(rowHandle)) return;
             ShowSelection();
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Add, rowHandle));
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
 
         /// <summary>Reads the bound list again and shows it.</summary>
@@ -153,10 +153,10 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { sync = false; }
             if (prev != handle)
             {
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
                 GridControl?.FocusedRowMoved(this);
             }
-            if (selChanged) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, handle));
+            if (selChanged) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
 
         internal void SelectionFromGrid()
@@ -166,7 +166,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (now.SetEquals(selected)) return;
             selected.Clear();
             selected.UnionWith(now);
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, -1));
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
 
         internal void ShowFocus()
@@ -270,7 +270,7 @@ namespace DevExpress.XtraGrid.Views.Base
             string text = col.DisplayFormat.GetDisplayText(v);
             var h = CustomColumnDisplayText;
             if (h == null) return text;
-            var e = new CustomColumnDisplayTextEventArgs(col, v, text);
+            var e = new CustomColumnDisplayTextEventArgs(col, text);
             h(this, e);
             return e.DisplayText;
         }
@@ -333,8 +333,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
 
@@ -342,9 +341,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText) { Column = column; Value = value; DisplayText = displayText; }
+        public CustomColumnDisplayTextEventArgs(GridColumn column, string displayText) { Column = column; DisplayText = displayText; }
         public GridColumn Column { get; }
-        public object Value { get; }
         public string DisplayText { get; set; }
         /// <summary>Always false: the stand-in has no group rows.</summary>
         public bool IsForGroupRow => false;

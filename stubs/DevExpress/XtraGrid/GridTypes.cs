@@ -1,25 +1,18 @@
 // Stand-in for the DevExpress WinForms controls: grid helper types (levels, format rules, summaries, selection events).
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.Data
 {
-    public class SelectionChangedEventArgs : System.EventArgs
-    {
-        public SelectionChangedEventArgs() { }
-        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
-        public CollectionChangeAction Action { get; }
-        public int ControllerRow { get; }
-    }
+    public class SelectionChangedEventArgs : System.EventArgs { }
 
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 }
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnFilterMode { Value, DisplayText }
+    public enum ColumnFilterMode { DisplayText }
 
     /// <summary>A detail level: rows of the master row's list property RelationName, shown in LevelTemplate.</summary>
     public class GridLevelNode
@@ -67,18 +60,11 @@ namespace DevExpress.XtraGrid
         protected override void InsertItem(int index, GridFormatRule item) { base.InsertItem(index, item); view.ColumnChanged(); }
     }
 
-    public class GridSummaryItem
-    {
-        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
-    }
+    // No footer is drawn: the items are only held.
+    public class GridSummaryItem { }
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat;
-        }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat) { }
     }
 }

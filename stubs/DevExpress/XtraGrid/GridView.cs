@@ -88,7 +88,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Column, Row, RowCell, EmptyRow }
+    public enum GridHitTest { None, Column, Row, EmptyRow }
 
     public class GridHitInfo
     {

@@ -9,6 +9,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public event ButtonPressedEventHandler ButtonClick;
 
-        internal void RaiseButtonClick() => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(Buttons.Count > 0 ? Buttons[0] : new EditorButton()));
+        internal void RaiseButtonClick() => ButtonClick?.Invoke(this, new ButtonPressedEventArgs());
     }
 }
