@@ -10,7 +10,7 @@ namespace GalviZa
 {
     /// <summary>
     /// Enters a new promotion with its items and saves it in this branch's database as a running
-    /// promotion ("PROC", "Active"). Close leaves without saving.
+    /// promotion ("PROC", "Active"), then sends it to the partner. Close leaves without saving.
     /// </summary>
     public partial class frmAddEditPromotion : DevExpress.XtraEditors.XtraForm
     {
@@ -58,6 +58,9 @@ namespace GalviZa
                 Value = Convert.ToDouble(seValue.EditValue), FromDate = deFrom.DateTime.Date, ToDate = deTo.DateTime.Date, Status = "PROC", StatusDescription = "Active"
             };
             clsPromotions.UpdatePromotion(p, Items);
+            string[] answer = clsPromotions.UpdatePromotion(clsPromotions.BuildUpdateRequest(p, clsPromotions.UpdateOption.AddToLocal));
+            if (answer[1] != "SUCCESS")
+                XtraMessageBox.Show(answer[0], "Promotion", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             DialogResult = DialogResult.OK;
         }
     }

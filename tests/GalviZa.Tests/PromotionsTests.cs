@@ -37,7 +37,7 @@ namespace GalviZa.Tests
         }
 
         [Fact]
-        public void Adding_a_promotion_lists_it_and_Close_saves_nothing()
+        public void Adding_a_promotion_lists_it_so_that_it_can_be_deactivated_and_Close_saves_nothing()
         {
             string name = "RS added " + Guid.NewGuid().ToString("N").Substring(0, 8);
             Sta(() => Host(new ctrlRedundantStock(), view =>
@@ -62,29 +62,25 @@ namespace GalviZa.Tests
                 Assert.Equal("Stock FIXP 25 PROC Active " + DateTime.Today.AddDays(30).ToShortDateString(),
                     $"{p.PromType} {p.CalcMethod} {p.Value} {p.Status} {p.StatusDescription} {p.ToDate.ToShortDateString()}");
                 Assert.Equal(new[] { "RS-300:" + name }, clsPromotions.PrintSelectedProm(p).Select(x => x.ItemCode + ":" + x.Description));
+
+                Focus(view, p);
+                Assert.Equal(new[] { "Promotion: Continue to deactivate this promotion?", "Promotion: Promotion successfully Deactivated." },
+                    Answer(Field<BarButtonItem>(view, "bbtnDeactivatePromItem").PerformClick, Reply(DialogResult.Yes), Reply(DialogResult.OK)));
             }));
+            Assert.Equal("STAI Inactive", Saved(name).Status + " " + Saved(name).StatusDescription);
         }
 
         [Fact]
-        public void Deactivating_marks_the_promotion_only_when_the_partner_answers_SUCCESS()
+        public void Deactivating_a_promotion_the_partner_does_not_hold_leaves_it_running()
         {
-            var held = new Promotion { Description = "RS held " + Guid.NewGuid().ToString("N"), PromType = "Discount", CalcMethod = "PERV", Value = 5, FromDate = DateTime.Today, ToDate = DateTime.Today, Status = "PROC", StatusDescription = "Active" };
-            clsPromotions.UpdatePromotion(held);
-            Assert.Equal("SUCCESS", clsPromotions.UpdatePromotion(clsPromotions.BuildUpdateRequest(held, clsPromotions.UpdateOption.AddToLocal))[1]);
             var unknown = new Promotion { Description = "RS unknown " + Guid.NewGuid().ToString("N"), PromType = "Discount", CalcMethod = "PERV", Value = 5, FromDate = DateTime.Today, ToDate = DateTime.Today, Status = "PROC", StatusDescription = "Active" };
             clsPromotions.UpdatePromotion(unknown);
 
             Sta(() => Host(new ctrlRedundantStock(), view =>
             {
-                var deactivate = Field<BarButtonItem>(view, "bbtnDeactivatePromItem");
                 Focus(view, unknown);
-                Assert.Equal(new[] { "Promotion: Continue to deactivate this promotion?" }, Answer(deactivate.PerformClick, Reply(DialogResult.Yes)));
-                Focus(view, held);
-                Assert.Equal(new[] { "Promotion: Continue to deactivate this promotion?", "Promotion: Promotion successfully Deactivated." },
-                    Answer(deactivate.PerformClick, Reply(DialogResult.Yes), Reply(DialogResult.OK)));
-                Assert.Equal("STAI Inactive", string.Join(" ", Listed(view).Where(x => x.Id == held.Id).Select(x => x.Status + " " + x.StatusDescription)));
+                Assert.Equal(new[] { "Promotion: Continue to deactivate this promotion?" }, Answer(Field<BarButtonItem>(view, "bbtnDeactivatePromItem").PerformClick, Reply(DialogResult.Yes)));
             }));
-            Assert.Equal("STAI Inactive", Saved(held.Description).Status + " " + Saved(held.Description).StatusDescription);
             Assert.Equal("PROC Active", Saved(unknown.Description).Status + " " + Saved(unknown.Description).StatusDescription);
         }
 

@@ -58,13 +58,23 @@ namespace GalviZa.Tests
             {
                 GetStock(view);
                 var levels = Field<RadioGroup>(view, "rgRedLevels");
-                levels.SelectedIndex = 1;
-                var groups = Bound<Groups>(view, "bsGroups").Select(x => x.Group).ToList();
-                Assert.Contains("RSBAGS", groups);
-                Assert.DoesNotContain("RSTEST", groups);
                 levels.SelectedIndex = 0;
-                groups = Bound<Groups>(view, "bsGroups").Select(x => x.Group).ToList();
+                var groups = Bound<Groups>(view, "bsGroups").Select(x => x.Group).ToList();
                 Assert.Equal(groups.OrderBy(x => x), groups);
+                ClickRow(view, "gcGroups", groups.IndexOf("RSTEST"));
+                levels.SelectedIndex = 1;
+                Assert.Empty(Bound<RedundantReportItem>(view, "bsReportItemDetail"));
+                var classThree = Bound<Groups>(view, "bsGroups").Select(x => x.Group).ToList();
+                Assert.Contains("RSBAGS", classThree);
+                Assert.DoesNotContain("RSTEST", classThree);
+                // The first group of class 3 is shown selected; a click on it lists its items.
+                string first = classThree[0];
+                ClickRow(view, "gcGroups", 0);
+                var listed = Bound<RedundantReportItem>(view, "bsReportItemDetail");
+                Assert.NotEmpty(listed);
+                Assert.All(listed, x => Assert.Equal(first, x.InvGroup));
+
+                levels.SelectedIndex = 0;
 
                 var grid = Field<GridView>(view, "gvGroups");
                 grid.FocusedRowHandle = groups.IndexOf("RSBAGS");

@@ -22,7 +22,7 @@ namespace GalviZa.Tests
         {
             Field<MelvinixCore.ctrInvDGTB>(view, "InvDGTB").cmbGroups.SelectedItem = "V1TOP";
             Field<RadioGroup>(view, "rgStockOption").SelectedIndex = 1;
-            Field<SpinEdit>(view, "seTop").Value = top;
+            Field<SpinEdit>(view, "seTop").Text = top.ToString();
             Field<RadioGroup>(view, "rgTopOption").SelectedIndex = byIndex;
             Field<CheckEdit>(view, "chkNewProducts").Checked = newProducts;
             var messages = Answer(() =>

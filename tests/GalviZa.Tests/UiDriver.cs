@@ -64,6 +64,17 @@ namespace GalviZa.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A plain left click on a row of the grid control's main view, as a user gives it.</summary>
+        public static void ClickRow(object owner, string grid, int row)
+        {
+            var rows = Field<Control>(owner, grid).Controls.OfType<DataGridView>().First();
+            var cell = rows.GetRowDisplayRectangle(row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string m in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rows, new object[] { e });
+            Application.DoEvents();
+        }
+
         public static bool PumpUntil(Func<bool> done, int timeoutMs = 30000)
         {
             var end = DateTime.Now.AddMilliseconds(timeoutMs);

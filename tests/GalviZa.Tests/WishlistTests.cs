@@ -45,8 +45,11 @@ namespace GalviZa.Tests
             Sta(() => Host(new ctrlManageWishlist(), view =>
             {
                 Assert.Equal(new[] { "V1-L1", "V1-L2", "V1-L3" }, Load(view, "V1LIST", 0));
-                Assert.Equal(new[] { "V1-L1", "V1-L3" }, Load(view, "V1LIST", 1));
+                ClickRow(view, "gcWishList", 2);
                 Assert.Equal(new[] { "V1-L2" }, Load(view, "V1LIST", 2));
+                ClickRow(view, "gcWishList", 0);
+                Assert.Equal("V1-L2", ((InventoryWishList)Field<BindingSource>(view, "bsWishList").Current).ItemCode);
+                Assert.Equal(new[] { "V1-L1", "V1-L3" }, Load(view, "V1LIST", 1));
                 Field<CheckEdit>(view, "chkByDate").Checked = true;
                 Field<DateEdit>(view, "deFromDate").DateTime = DateTime.Today.AddDays(-10);
                 Assert.Equal(new[] { "V1-L1" }, Load(view, "V1LIST", 1));

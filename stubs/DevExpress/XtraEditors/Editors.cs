@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors
 
         public object EditValue
         {
-            get => editValue;
+            get { Commit(); return editValue; }
             set
             {
                 if (Equals(editValue, value)) return;
@@ -64,6 +64,8 @@ namespace DevExpress.XtraEditors
         }
 
         private protected virtual void ShowValue() { }
+        /// <summary>Takes the text typed so far as the value, where the editor has one to take.</summary>
+        private protected virtual void Commit() { }
         private protected virtual void ApplyProperties() { }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner.Focus(); }
@@ -325,6 +327,7 @@ namespace DevExpress.XtraEditors
         public DateEdit() : base(new RepositoryItemDateEdit(), new DateTimePicker { Format = DateTimePickerFormat.Short })
         {
             Box.ValueChanged += (s, e) => UserValue(Box.Value);
+            Box.Leave += (s, e) => Commit();
         }
 
         DateTimePicker Box => (DateTimePicker)Inner;
@@ -348,6 +351,7 @@ namespace DevExpress.XtraEditors
         {
             EditValue = 0m;
             Box.ValueChanged += (s, e) => UserValue(Box.Value);
+            Box.Leave += (s, e) => Commit();
         }
 
         NumericUpDown Box => (NumericUpDown)Inner;
@@ -360,6 +364,13 @@ namespace DevExpress.XtraEditors
         }
 
         private protected override void ShowValue() => Box.Value = Math.Max(Box.Minimum, Math.Min(Box.Maximum, Value));
+
+        /// <summary>Typed digits count once they parse, when the value is read or the box is left.</summary>
+        private protected override void Commit()
+        {
+            if (!Syncing && decimal.TryParse(Box.Text, out decimal typed) && typed != Box.Value)
+                Box.Value = Math.Max(Box.Minimum, Math.Min(Box.Maximum, typed));
+        }
 
         private protected override void ApplyProperties()
         {

@@ -109,7 +109,8 @@ namespace DevExpress.XtraGrid.Views.Base
             Reload();
         }
 
-        void OnListChanged(object sender, ListChangedEventArgs e) { if (!sync) Reload(); }
+        /// <summary>A new data source is announced twice; Mono's CurrencyManager holds the old position until the Reset that follows.</summary>
+        void OnListChanged(object sender, ListChangedEventArgs e) { if (!sync && e.ListChangedType != ListChangedType.PropertyDescriptorChanged) Reload(); }
 
         void OnPositionChanged(object sender, EventArgs e)
         {
@@ -159,11 +160,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (selChanged) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
 
-        internal void SelectionFromGrid()
+        /// <summary>Takes the grid's selection; a plain click (clicked) reports it even when the row was already selected.</summary>
+        internal void SelectionFromGrid(bool clicked = false)
         {
             if (!MultiSelect || sync) return;
             var now = new SortedSet<int>(Dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
-            if (now.SetEquals(selected)) return;
+            if (now.SetEquals(selected) && !clicked) return;
             selected.Clear();
             selected.UnionWith(now);
             SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
@@ -311,7 +313,7 @@ namespace DevExpress.XtraGrid.Views.Base
             InMouseDown = true;
             try { base.OnMouseDown(e); }
             finally { InMouseDown = false; }
-            View.SelectionFromGrid();
+            View.SelectionFromGrid(ModifierKeys == Keys.None && e.Button == MouseButtons.Left && HitTest(e.X, e.Y).RowIndex >= 0);
         }
 
         protected override void Dispose(bool disposing)
