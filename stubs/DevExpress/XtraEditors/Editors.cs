@@ -327,7 +327,6 @@ namespace DevExpress.XtraEditors
         public DateEdit() : base(new RepositoryItemDateEdit(), new DateTimePicker { Format = DateTimePickerFormat.Short })
         {
             Box.ValueChanged += (s, e) => UserValue(Box.Value);
-            Box.Leave += (s, e) => Commit();
         }
 
         DateTimePicker Box => (DateTimePicker)Inner;
