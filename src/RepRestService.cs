@@ -1,6 +1,6 @@
 /*
  * Calls the inventory web service over HTTP GET, with one method per operation. Each public call
- * serializes its request object to JSON and appends it as a query-string parameter to the base
+ * serializes its request object to JSON and appends it, escaped, as a query-string parameter to the base
  * URL. That URL is read from the first WSUrls row in the database, and the full address goes to
  * GetResponse, which deserializes a 200 reply into the expected response type. Any failure along
  * the way, from the database read to the HTTP call or the JSON parse, ends as a null result, so
@@ -32,9 +32,9 @@ namespace GalviZa
             try
             {
                 string topProductsRequest = BuildTopProductsRequest(request);
-                // The JSON text follows the parameter name directly, so the service receives the
-                // whole request as the topProductsRequest value.
-                var response = await GetResponse<InvRestClasses.GetTopProductsResponse>(GetInventoryURL() + "RequestTopProducts?topProductsRequest=" + topProductsRequest);
+                // The JSON text, escaped for the query string, follows the parameter name directly,
+                // so the service receives the whole request as the topProductsRequest value.
+                var response = await GetResponse<InvRestClasses.GetTopProductsResponse>(GetInventoryURL() + "RequestTopProducts?topProductsRequest=" + Uri.EscapeDataString(topProductsRequest));
                 return response;
             }
             catch (Exception)
@@ -63,7 +63,7 @@ namespace GalviZa
             try
             {
                 string topProductsRequest = BuildAnalizeRequest(request);
-                var response = await GetResponse<InvRestClasses.AnalizeTopProductsResponse>(GetInventoryURL() + "AnalizeTopProduct?analizeProductRequest=" + topProductsRequest);
+                var response = await GetResponse<InvRestClasses.AnalizeTopProductsResponse>(GetInventoryURL() + "AnalizeTopProduct?analizeProductRequest=" + Uri.EscapeDataString(topProductsRequest));
                 return response;
             }
             catch
@@ -89,7 +89,7 @@ namespace GalviZa
             try
             {
                 string redundantStockRequest = BuildRedundantStockRequest(request);
-                var response = await GetResponse<InvRestClasses.GetRedundantReportResponse>(GetInventoryURL() + "GetRedundantStock?getRedundantReportRequest=" + redundantStockRequest);
+                var response = await GetResponse<InvRestClasses.GetRedundantReportResponse>(GetInventoryURL() + "GetRedundantStock?getRedundantReportRequest=" + Uri.EscapeDataString(redundantStockRequest));
                 return response;
             }
             catch
@@ -114,7 +114,7 @@ namespace GalviZa
             try
             {
                 string custListRequet = BuildCustListRequest(request);
-                var response = await GetResponse<InvRestClasses.GetCustomerDetailResponse>(GetInventoryURL() + "GetCustomerList?getCustomerListRequest=" + custListRequet);
+                var response = await GetResponse<InvRestClasses.GetCustomerDetailResponse>(GetInventoryURL() + "GetCustomerList?getCustomerListRequest=" + Uri.EscapeDataString(custListRequet));
                 return response;
             }
             catch (Exception)

@@ -886,7 +886,8 @@ namespace GalviZa
                     }
                 }
                 catch (Exception ex)
-                {                    
+                {
+                    XtraMessageBox.Show("The item could not be added to the Inventory Wishlist: " + ex.Message, "Inventory", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
             }
@@ -971,7 +972,7 @@ namespace GalviZa
                     }
                     catch (Exception ex)
                     {
-                        
+                        XtraMessageBox.Show("The item could not be added to the Inventory Wishlist: " + ex.Message, "Inventory", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }
@@ -1071,8 +1072,9 @@ namespace GalviZa
             Connection = MelvinixCore.clsDashBoard.GetConnection(ref IsBAvailable);
 
             TelvoZoDataContext BDC = new TelvoZoDataContext(Connection);
-            // The branch name becomes the ListName of the branch's stats row.
-            string BranchName = (from x in BDC.BranchConnectionWs where x.ID == WL.FromBranchID select x.BranchName).FirstOrDefault();
+            // The branch name becomes the ListName of the branch's stats row; it is read only
+            // once the central connection has answered.
+            string BranchName = IsBAvailable ? (from x in BDC.BranchConnectionWs where x.ID == WL.FromBranchID select x.BranchName).FirstOrDefault() : null;
 
 
             if (IsBAvailable)
@@ -1186,7 +1188,7 @@ namespace GalviZa
 
                             if (BDC.BranchCreditWs.Any(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate))
                             {
-                                SQty4 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty / x.Cost), 0);
+                                SQty4 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
                             }
 
                             // Index i picks the month slot: i = 0 is the oldest window and i = 5
@@ -1601,7 +1603,7 @@ namespace GalviZa
 
                         if (BDC.BranchCreditWs.Any(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate))
                         {
-                            SQty4 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty / x.Cost), 0);
+                            SQty4 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
                         }
 
                         // Slot i + 1 gets the net figure; with MOpt at 12, i reaches 11 and fills
@@ -1665,7 +1667,7 @@ namespace GalviZa
 
                             if (BDC.BranchCreditWs.Any(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate))
                             {
-                                SQty44 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty / x.Cost), 0);
+                                SQty44 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
                             }
 
 

@@ -239,8 +239,9 @@ namespace GalviZa
                 sePercentage.ReadOnly = (Selectedprom.Status == "PROC") ? false : true;
                 leCalcMethods.Properties.ReadOnly = (Selectedprom.Status == "PROC") ? false : true;
 
-                // EditValue must be non-null here, because ToString is called on it directly.
-                SelectedPromCaclMethod = leCalcMethods.EditValue.ToString();
+                // EditValue is null for a promotion without a calculation method; SetSpinEdit then
+                // sets up the spin editor for an amount.
+                SelectedPromCaclMethod = leCalcMethods.EditValue?.ToString();
 
                 // The chosen method is stored before SetSpinEdit runs, so the spin editor is set
                 // up from the newly selected method.

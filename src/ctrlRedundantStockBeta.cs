@@ -112,12 +112,11 @@ namespace GalviZa
             Trequest = new GetRedundantReportRequest();
             Trequest.BranchID = clsBranchInventory.GetBranchID();
             Trequest.ByUser = "NA";
-            // An ampersand in a group, type or brand name is sent as "%26" so it stays part of the
-            // value rather than splitting a query string. GrpS itself keeps the raw text for the
-            // report parameters.
-            Trequest.InvGroup = GrpS.Contains("&") ? GrpS.Replace("&", "%26") : GrpS;
-            Trequest.InvType = TpeS.Contains("&") ? TpeS.Replace("&", "%26") : TpeS;
-            Trequest.InvBrand = BrnS.Contains("&") ? BrnS.Replace("&", "%26") : BrnS;
+            // Group, type and brand go as they are; RepRestService escapes the whole request for
+            // the query string.
+            Trequest.InvGroup = GrpS;
+            Trequest.InvType = TpeS;
+            Trequest.InvBrand = BrnS;
             Trequest.AllBranches = false;
 
             Resp = new GetRedundantReportResponse();
@@ -334,9 +333,8 @@ namespace GalviZa
                 {
                     int rowHandle = selectedRows[i];
 
-                    // Group names are trimmed here but not in LoadGroups, so a name with
-                    // surrounding spaces in the data would match no detail rows.
-                    string Group = gvGroups.GetRowCellValue(rowHandle, "Group").ToString().Trim();
+                    // Group names are taken as LoadGroups listed them, so they match the detail rows.
+                    string Group = gvGroups.GetRowCellValue(rowHandle, "Group").ToString();
 
                     if (ClassIndex == 5)
                     {
@@ -357,9 +355,9 @@ namespace GalviZa
 
                 bsReportItemDetail.DataSource = DetailSelected.OrderBy(x => x.Itemcode).ToList();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, "Inventory", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion

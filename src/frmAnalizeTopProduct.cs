@@ -139,9 +139,9 @@ namespace GalviZa
 
             Request = new InvRestClasses.AnalizeTopProductsRequest();
             Request.BranchID = clsBranchInventory.GetBranchID();
-            // Only '&' is percent-encoded as %26. Every other character in the item code goes to
-            // the request unchanged.
-            Request.ItemCode = (TopItem.ItemCode.Contains("&")) ? TopItem.ItemCode.Replace("&", "%26") : TopItem.ItemCode;
+            // The item code goes to the request unchanged; RepRestService escapes the whole request
+            // for the query string.
+            Request.ItemCode = TopItem.ItemCode;
             Request.IncludeAliases = IncludeAliases;
             Request.ByUser = "NA";
             Request.SO = StockOp;
@@ -198,12 +198,14 @@ namespace GalviZa
                 if (info.HitTest == GridHitTest.Row)
                 {
                     SelectedRow = info.RowHandle;
+                    // The right-clicked row becomes the focused one, so bsStats.Current below is that row.
+                    gvAnalize.FocusedRowHandle = info.RowHandle;
 
                     TopItem = new clsBranchInventory.TopProduct();
                     TopItem = (clsBranchInventory.TopProduct)bsInventorySumResult.Current;
 
                     SelectedItem = new clsBranchInventory.AnalizeItemStats2();
-                    // The item saved here is the one the wishlist action later adds.
+                    // The item saved here, the right-clicked row, is the one the wishlist action later adds.
                     SelectedItem = (clsBranchInventory.AnalizeItemStats2)bsStats.Current;
 
                     pmAnalize.ShowPopup(System.Windows.Forms.Control.MousePosition);

@@ -108,7 +108,8 @@ namespace GalviZa
                 }
                 catch (Exception)
                 {
-
+                    // Rethrown, so RunWorkerCompleted reports the error instead of the previous list.
+                    throw;
                 }
                 
                 return RecordsProcessed;
@@ -122,6 +123,11 @@ namespace GalviZa
         private void bgwLoadInventory_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             pgpProcessStock.Visible = false;
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("The branch inventories could not be loaded: " + e.Error.Message, "Inventory", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Binding replaces the whole data source; the grid rebuilds both the master rows and
             // their alias child rows from it.
             bsAdvBranchItem.DataSource = BList;

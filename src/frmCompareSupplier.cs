@@ -45,9 +45,12 @@ namespace GalviZa
         private void btnSelectSupp_Click(object sender, EventArgs e)
         {
             // EditValue holds the SupplierNumber value member; before any pick it still holds the
-            // designer's "No Supplier".
-            SelectedSupplier = luSuppliers.EditValue.ToString();
-            SelectedSupplierName = luSuppliers.Text.ToString();
+            // designer's "No Supplier", which matches no listed supplier and keeps the defaults.
+            if (SL.Exists(x => x.SupplierNumber == luSuppliers.EditValue.ToString()))
+            {
+                SelectedSupplier = luSuppliers.EditValue.ToString();
+                SelectedSupplierName = luSuppliers.Text.ToString();
+            }
             Dispose();
             Close();
         }

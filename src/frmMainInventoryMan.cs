@@ -14,7 +14,7 @@ namespace GalviZa
         {
             for (int i = 0; i < pnlMain.Controls.Count; i++)
             {
-                pnlMain.Controls.RemoveAt(i);
+                pnlMain.Controls[i].Dispose();
             }
            // A fresh control is built on every click, so this field always refers to the view now
            // shown, and the close handler below disposes that one.
@@ -38,7 +38,7 @@ namespace GalviZa
         {
             for (int i = 0; i < pnlMain.Controls.Count; i++)
             {
-                pnlMain.Controls.RemoveAt(i);
+                pnlMain.Controls[i].Dispose();
             }
             // Each view follows the same steps: build a new instance, hook its close button, dock
             // it, then add it to the panel.
@@ -66,7 +66,7 @@ namespace GalviZa
         {
             for (int i = 0; i < pnlMain.Controls.Count; i++)
             {
-                pnlMain.Controls.RemoveAt(i);
+                pnlMain.Controls[i].Dispose();
             }
             manageWishList = new Controls.ctrlManageWishlist();
             manageWishList.btnClose.Click += btnCloseWishList_Click;
@@ -82,7 +82,7 @@ namespace GalviZa
         {
             for (int i = 0; i < pnlMain.Controls.Count; i++)
             {
-                pnlMain.Controls.RemoveAt(i);
+                pnlMain.Controls[i].Dispose();
             }
             topProducts = new Controls.ctrlTopProductsOnly();
             topProducts.btnClose.Click += btnClosetopProducts_Click;
@@ -103,7 +103,7 @@ namespace GalviZa
         {
             for (int i = 0; i < pnlMain.Controls.Count; i++)
             {
-                pnlMain.Controls.RemoveAt(i);
+                pnlMain.Controls[i].Dispose();
             }
             redundantStock = new ctrlRedundantStock();
             redundantStock.btnClose.Click += btnCloseRedundantStock_Click;

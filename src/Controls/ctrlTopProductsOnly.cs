@@ -56,13 +56,13 @@ namespace GalviZa.Controls
             Trequest = new GetTopProductsRequest();
             Trequest.BranchID = clsBranchInventory.GetBranchID();
             Trequest.ByUser = "NA";
-            Trequest.Group = GrpS.Replace("&", "%26");
-            Trequest.Type = TpeS.Replace("&", "%26");
-            Trequest.Brand = BrnS.Replace("&", "%26");
+            Trequest.Group = GrpS;
+            Trequest.Type = TpeS;
+            Trequest.Brand = BrnS;
             Trequest.Calibre = "*";
             Trequest.ByItemCode = rgFilterBy.SelectedIndex != 0;
             Trequest.Any = rgAllAny.SelectedIndex != 0;
-            Trequest.FilterString = Filter.Replace("&", "%26");
+            Trequest.FilterString = Filter;
             Trequest.IncludeLocal = false;
             Trequest.NewProducts = WithNew;
             Trequest.SO = StockOp;

@@ -64,7 +64,7 @@ namespace InventoryService
                 string raw = ctx.Request.RawUrl;
                 int q = raw.IndexOf('?');
                 string op = (q < 0 ? raw : raw.Substring(0, q)).Trim('/');
-                string query = q < 0 ? "" : raw.Substring(q + 1);
+                var query = ctx.Request.QueryString;
                 object resp;
                 switch (op)
                 {
@@ -102,18 +102,18 @@ namespace InventoryService
         }
 
         /// <summary>
-        /// Decodes the named query-string value once, parses it as TReq and lets fill answer it; a
+        /// Takes the named query-string value, decoded as a web server does, parses it as TReq and lets fill answer it; a
         /// request that can't be parsed, or a failing answer, gives a Failure with the reason.
         /// </summary>
-        static TResp Answer<TReq, TResp>(string query, string name, Action<TReq, TResp> fill) where TReq : class where TResp : BaseResponse, new()
+        static TResp Answer<TReq, TResp>(System.Collections.Specialized.NameValueCollection query, string name, Action<TReq, TResp> fill) where TReq : class where TResp : BaseResponse, new()
         {
             TResp resp = new TResp();
             TReq req;
             try
             {
-                if (!query.StartsWith(name + "="))
+                if (query[name] == null)
                     throw new FormatException("no " + name + " value in the query string");
-                req = JsonConvert.DeserializeObject<TReq>(Uri.UnescapeDataString(query.Substring(name.Length + 1)));
+                req = JsonConvert.DeserializeObject<TReq>(query[name]);
                 if (req == null)
                     throw new FormatException("empty " + name + " value");
             }

@@ -52,10 +52,10 @@ INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQt
 SELECT a.BranchID, a.ItemCode, a.Alias, strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-' || m.k || ' months','+' || (a.ID + 3) || ' days'), a.ID + m.k, a.AltSelling
 FROM (SELECT 0 AS k UNION ALL SELECT 1 UNION ALL SELECT 2 UNION ALL SELECT 3) m JOIN BranchInventoryAlias a;
 
--- Credits hold the credited value in CreditQty and the unit cost in Cost.
+-- Credits hold the credited quantity in CreditQty and the unit cost in Cost.
 INSERT INTO BranchCredits (BranchID, CNLineID, ItemCode, CreditNoteNumber, CreditNoteDate, CreditQty, Cost, Selling, AliasItemcode) VALUES
-(1, 1, 'SH-100', 'CN-1001', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-2 months','+6 days'), 240, 120, 199, ''),
-(2, 1, 'PA-210', 'CN-2001', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-1 months','+3 days'), 210, 210, 349, '');
+(1, 1, 'SH-100', 'CN-1001', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-2 months','+6 days'), 2, 120, 199, ''),
+(2, 1, 'PA-210', 'CN-2001', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-1 months','+3 days'), 1, 210, 349, '');
 
 INSERT INTO BranchSuppliers (SupplierNumber, SupplierName) VALUES
 ('S001', 'Acme Clothing'), ('S002', 'Zeta Fashion'), ('S003', 'Northwind Traders'),

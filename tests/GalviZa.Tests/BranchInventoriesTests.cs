@@ -103,6 +103,16 @@ namespace GalviZa.Tests
                     Assert.Equal(5, rows.Count);
                     Assert.Equal(5, Field<GridView>(form, "gvMaster").RowCount);
                 }
+                // A search that fails says so.
+                DataLayerTests.WithCentralDown(() =>
+                {
+                    using (var form = new frmBranchInventorySearchBasic())
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        Assert.Contains("could not be loaded", Answer(() => Click(form, "btnFilterByDescrription"), Reply(DialogResult.OK)).Single());
+                    }
+                });
             });
         }
     }

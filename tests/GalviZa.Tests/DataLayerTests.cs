@@ -22,6 +22,17 @@ namespace GalviZa.Tests
             return connection;
         }
 
+        /// <summary>Runs body while the central connection string names a port that nothing listens on.</summary>
+        internal static void WithCentralDown(Action body)
+        {
+            var setting = System.Configuration.ConfigurationManager.ConnectionStrings["TelvoZoConnectionString"];
+            typeof(System.Configuration.ConfigurationElement).GetField("readOnly", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(setting, false);
+            string saved = setting.ConnectionString;
+            setting.ConnectionString = saved.Replace(",14330;", ",1;");
+            try { body(); }
+            finally { setting.ConnectionString = saved; }
+        }
+
         static List<AdvBranchItem> Products(string group, bool byItemCode, string filter, bool any)
         {
             return GetProducts(Central(), group, "*", "*", "*", byItemCode, filter, any, false, StockOption.Month1, StockOption.Month6, StockOption.Month12)
@@ -126,6 +137,9 @@ namespace GalviZa.Tests
             Assert.Equal("3,0,0,3,0,2,8", months(analysis.Stats[0]));
             // All branches: 3; 4 less one credited unit; 2 sold by branch 1.
             Assert.Equal("3,0,0,3,2,0,8", months(analysis.Stats[1]));
+
+            // With the central database down nothing is read and every member stays null.
+            WithCentralDown(() => Assert.Null(AnalizeWLItem(new InventoryWishList { ItemCode = "dl-b200", FromBranchID = 2 }).Stats));
         }
     }
 }

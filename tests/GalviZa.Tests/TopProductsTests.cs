@@ -56,6 +56,10 @@ namespace GalviZa.Tests
                 rows = Search(view, 2, 1, false);
                 Assert.Equal(new[] { "V1-T3:300", "V1-T2:120" }, rows.Select(x => x.ItemCode + ":" + x.Selling));
                 Assert.False(Field<Control>(view, "gcNewProducts").Visible);
+
+                // A filter with a character that a query string reserves reaches the service whole.
+                Field<TextEdit>(view, "txtFilterString").Text = "#1";
+                Assert.Empty(Search(view, 2, 0, false));
             }));
         }
 
@@ -78,17 +82,17 @@ namespace GalviZa.Tests
                     Assert.True(PumpUntil(() => bs.Count > 0 && !Field<Control>(form, "pgpProcessStock").Visible));
                     stats = (List<clsBranchInventory.AnalizeItemStats2>)bs.DataSource;
                     var grid = Field<GridView>(form, "gvAnalize");
-                    grid.FocusedRowHandle = stats.FindIndex(x => x.BranchID == 2);
-                    // A right-click on that row (header 22 px, rows 20 px) opens the popup.
+                    grid.FocusedRowHandle = stats.FindIndex(x => x.BranchID == 1);
+                    // A right-click on the branch 2 row (header 22 px, rows 20 px) opens the popup for that row.
                     typeof(frmAnalizeTopProduct).GetMethod("gvAnalize_MouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(form, new object[] { grid, new MouseEventArgs(MouseButtons.Right, 1, 40, 32 + 20 * grid.FocusedRowHandle, 0) });
+                        .Invoke(form, new object[] { grid, new MouseEventArgs(MouseButtons.Right, 1, 40, 32 + 20 * stats.FindIndex(x => x.BranchID == 2), 0) });
                     Field<BarButtonItem>(form, "btnAddToWishlist").PerformClick();
                     form.btnClose.PerformClick();
                     return null;
                 });
             }));
 
-            Assert.Equal(new[] { "1:Branch One:4", "2:Branch Two:6" }, stats.OrderBy(x => x.BranchID).Select(x => x.BranchID + ":" + x.ListName + ":" + x.SellingQtyTotal));
+            Assert.Equal(new[] { "1:Branch One:4", "2:Branch Two:5" }, stats.OrderBy(x => x.BranchID).Select(x => x.BranchID + ":" + x.ListName + ":" + x.SellingQtyTotal));
             Assert.Equal(2, messages.Count);
             using (var db = new MelvinixDataContext())
             {

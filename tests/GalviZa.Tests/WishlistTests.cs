@@ -101,6 +101,9 @@ namespace GalviZa.Tests
                 Load(view, "V1WISH", 0);
                 Focus(view, "V1-W5", "btnAnalize");
                 Answer(() => Click(view, "btnAddToInventory"), form => { ((frmCompareSupplier)form).btnCloseCustForm.PerformClick(); return null; });
+                // Select without a pick keeps the dialog's defaults.
+                Focus(view, "V1-W5", "btnAnalize");
+                Answer(() => Click(view, "btnAddToInventory"), form => { ((frmCompareSupplier)form).btnSelectSupp.PerformClick(); return null; });
 
                 Focus(view, "V1-W1", "btnAnalize");
                 Answer(() => Click(view, "btnAddToInventory"), form =>

@@ -32,11 +32,11 @@ VALUES (2, 'DL-C300', 'DL-C300-S', '600301', 29, 44, 'BLUE', 'S', '2025-01-01 00
 INSERT INTO BranchInventoryAlias (BranchID, ItemCode, Alias, AliasBarcode, AltCost, AltSelling, Colour, Size, LastSellingDate, LastReceivedDate, OnHandQty)
 VALUES (2, 'DL-C300', 'DL-C300-M', '600302', 31, 46, 'BLUE', 'M', '2025-01-01 00:00:00.000', '2025-01-01 00:00:00.000', 6);
 
--- Sales of DL-B200 over all branches: 3 six months back, 4 three months back (1 credited: CreditQty holds the credited value, Cost the unit cost), 2 by branch 1 two months back, 7 this month.
+-- Sales of DL-B200 over all branches: 3 six months back, 4 three months back (1 credited, at a unit cost of 12.5), 2 by branch 1 two months back, 7 this month.
 INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQty, Selling) VALUES (2, 'DL-B200', '', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-6 months','+9 days'), 3, 20);
 INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQty, Selling) VALUES (2, 'DL-B200', '', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-3 months','+4 days'), 4, 20);
 INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQty, Selling) VALUES (1, 'DL-B200', '', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-2 months','+14 days'), 2, 21);
 INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQty, Selling) VALUES (2, 'DL-B200', '', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month'), 7, 20);
-INSERT INTO BranchCredits (BranchID, CNLineID, ItemCode, CreditNoteNumber, CreditNoteDate, CreditQty, Cost, Selling, AliasItemcode) VALUES (2, 1, 'DL-B200', 'CN-DL-1', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-3 months','+5 days'), 12.5, 12.5, 20, '');
+INSERT INTO BranchCredits (BranchID, CNLineID, ItemCode, CreditNoteNumber, CreditNoteDate, CreditQty, Cost, Selling, AliasItemcode) VALUES (2, 1, 'DL-B200', 'CN-DL-1', strftime('%Y-%m-%d %H:%M:%f','now','localtime','start of month','-3 months','+5 days'), 1, 12.5, 20, '');
 
 INSERT INTO BranchSuppliers (SupplierNumber, SupplierName) VALUES ('B2S1', 'Beta Two Supplies');

@@ -9,6 +9,8 @@ INSERT INTO BranchInventory (BranchID, ItemCode, Barcode, CreateDate, LastAction
 -- Sold a year and a day back: T1 6+4 at 5, T2 6 at 20, T3 3 at 100 (by quantity T1, T2, T3; by value T3, T2, T1).
 INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQty, Selling) VALUES (2, 'V1-T1', '', strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 years','+1 days'), 6, 5);
 INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQty, Selling) VALUES (1, 'V1-T1', '', strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 years','+1 days'), 4, 5);
+-- Branch 2 credited 1 of its T1 sales (unit cost 3).
+INSERT INTO BranchCredits (BranchID, CNLineID, ItemCode, CreditNoteNumber, CreditNoteDate, CreditQty, Cost, Selling, AliasItemcode) VALUES (2, 1, 'V1-T1', 'CN-V1-1', strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 years','+1 days'), 1, 3, 5, '');
 INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQty, Selling) VALUES (2, 'V1-T2', '', strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 years','+1 days'), 6, 20);
 INSERT INTO BranchSales (BranchID, ItemCode, AliasItemcode, InvoiceDate, SalesQty, Selling) VALUES (2, 'V1-T3', '', strftime('%Y-%m-%d %H:%M:%f','now','localtime','-1 years','+1 days'), 3, 100);
 -- Wish item V1-W1: 3 sold over all branches two months back.
