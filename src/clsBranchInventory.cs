@@ -744,8 +744,8 @@ namespace GalviZa
 
         /// <summary>
         /// Adds an AdvBranchItem to the local wish list, one row per alias for alias items or one
-        /// row with "NA" placeholders otherwise, skipping anything already listed. Errors end the
-        /// method silently, so callers get no sign whether a row was written.
+        /// row with "NA" placeholders otherwise, skipping anything already listed. Errors go on to
+        /// the caller, which reports them.
         /// </summary>
         public static void AddItemToWishLis(AdvBranchItem BItem)
         {
@@ -831,10 +831,10 @@ namespace GalviZa
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    // Any exception ends the method with no message; rows already submitted stay.
-                    return;
+                    // Rethrown, so the caller reports it instead of success; rows already submitted stay.
+                    throw;
                 }
             }
         }

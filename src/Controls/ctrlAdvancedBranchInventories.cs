@@ -94,7 +94,15 @@ namespace GalviZa.Controls
             {
                 return;
             }
-            clsBranchInventory.AddItemToWishLis(Item);
+            try
+            {
+                clsBranchInventory.AddItemToWishLis(Item);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("The item could not be added to the Inventory Wishlist: " + ex.Message, "Inventory", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             XtraMessageBox.Show("Item " + Item.ItemCode + " is now on the Inventory Wishlist.", "Inventory", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

@@ -88,6 +88,28 @@ namespace GalviZa.Tests
                 Assert.Equal(new[] { "V2-B200-K/36/2", "V2-B200-W/34/2" }, rows.Select(x => x.Alias + "/" + x.Selling + "/" + x.FromBranchID));
                 Assert.All(rows, x => Assert.False(x.Processed));
             }
+
+            // A database error on the insert is reported, not announced as done.
+            using (var db = new MelvinixDataContext())
+            {
+                db.ExecuteCommand("DELETE FROM InventoryWishlist WHERE ItemCode = {0}", "V2-B200");
+                db.ExecuteCommand("ALTER TABLE InventoryWishlist RENAME COLUMN Size TO SizeAway");
+            }
+            try
+            {
+                Sta(() => Host(new ctrlAdvancedBranchInventories(), view =>
+                {
+                    Search(view, "btnSearch");
+                    Field<GridView>(view, "gvMaster").FocusedRowHandle = 1;
+                    messages = Answer(() => Click(view, "btnAddToWishlist"), Reply(DialogResult.OK));
+                }));
+            }
+            finally
+            {
+                using (var db = new MelvinixDataContext())
+                    db.ExecuteCommand("ALTER TABLE InventoryWishlist RENAME COLUMN SizeAway TO Size");
+            }
+            Assert.StartsWith("Inventory: The item could not be added to the Inventory Wishlist: ", Assert.Single(messages));
         }
 
         [Fact]
