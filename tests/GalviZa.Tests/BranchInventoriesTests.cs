@@ -71,17 +71,22 @@ namespace GalviZa.Tests
         [Fact]
         public void Add_to_wishlist_writes_the_selected_row_and_says_so()
         {
-            using (var db = new MelvinixDataContext())
-                db.ExecuteCommand("DELETE FROM InventoryWishlist WHERE ItemCode = {0}", "V2-B200");
-            List<string> messages = null;
-            Sta(() => Host(new ctrlAdvancedBranchInventories(), view =>
+            // Adds the second row (V2-B200) afresh and returns the messages shown.
+            List<string> AddSecondRow()
             {
-                Search(view, "btnSearch");
-                Field<GridView>(view, "gvMaster").FocusedRowHandle = 1;
-                messages = Answer(() => Click(view, "btnAddToWishlist"), Reply(DialogResult.OK));
-            }));
+                using (var db = new MelvinixDataContext())
+                    db.ExecuteCommand("DELETE FROM InventoryWishlist WHERE ItemCode = {0}", "V2-B200");
+                List<string> shown = null;
+                Sta(() => Host(new ctrlAdvancedBranchInventories(), view =>
+                {
+                    Search(view, "btnSearch");
+                    Field<GridView>(view, "gvMaster").FocusedRowHandle = 1;
+                    shown = Answer(() => Click(view, "btnAddToWishlist"), Reply(DialogResult.OK));
+                }));
+                return shown;
+            }
 
-            Assert.Contains(messages, m => m.Contains("V2-B200"));
+            Assert.Contains(AddSecondRow(), m => m.Contains("V2-B200"));
             using (var db = new MelvinixDataContext())
             {
                 var rows = db.InventoryWishLists.Where(x => x.ItemCode == "V2-B200").ToList().OrderBy(x => x.Alias).ToList();
@@ -90,20 +95,10 @@ namespace GalviZa.Tests
             }
 
             // A database error on the insert is reported, not announced as done.
+            List<string> messages;
             using (var db = new MelvinixDataContext())
-            {
-                db.ExecuteCommand("DELETE FROM InventoryWishlist WHERE ItemCode = {0}", "V2-B200");
                 db.ExecuteCommand("ALTER TABLE InventoryWishlist RENAME COLUMN Size TO SizeAway");
-            }
-            try
-            {
-                Sta(() => Host(new ctrlAdvancedBranchInventories(), view =>
-                {
-                    Search(view, "btnSearch");
-                    Field<GridView>(view, "gvMaster").FocusedRowHandle = 1;
-                    messages = Answer(() => Click(view, "btnAddToWishlist"), Reply(DialogResult.OK));
-                }));
-            }
+            try { messages = AddSecondRow(); }
             finally
             {
                 using (var db = new MelvinixDataContext())
