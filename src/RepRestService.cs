@@ -62,8 +62,8 @@ namespace GalviZa
         {
             try
             {
-                string topProductsRequest = BuildAnalizeRequest(request);
-                var response = await GetResponse<InvRestClasses.AnalizeTopProductsResponse>(GetInventoryURL() + "AnalizeTopProduct?analizeProductRequest=" + Uri.EscapeDataString(topProductsRequest));
+                string analizeProductRequest = BuildAnalizeRequest(request);
+                var response = await GetResponse<InvRestClasses.AnalizeTopProductsResponse>(GetInventoryURL() + "AnalizeTopProduct?analizeProductRequest=" + Uri.EscapeDataString(analizeProductRequest));
                 return response;
             }
             catch
@@ -113,8 +113,8 @@ namespace GalviZa
         {
             try
             {
-                string custListRequet = BuildCustListRequest(request);
-                var response = await GetResponse<InvRestClasses.GetCustomerDetailResponse>(GetInventoryURL() + "GetCustomerList?getCustomerListRequest=" + Uri.EscapeDataString(custListRequet));
+                string custListRequest = BuildCustListRequest(request);
+                var response = await GetResponse<InvRestClasses.GetCustomerDetailResponse>(GetInventoryURL() + "GetCustomerList?getCustomerListRequest=" + Uri.EscapeDataString(custListRequest));
                 return response;
             }
             catch (Exception)
@@ -200,11 +200,11 @@ namespace GalviZa
 
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
-                    string retunstr = response.Content.ReadAsStringAsync().Result;
+                    string responseJson = response.Content.ReadAsStringAsync().Result;
 
                     try
                     {
-                        T results = Newtonsoft.Json.JsonConvert.DeserializeObject<T>(retunstr);
+                        T results = Newtonsoft.Json.JsonConvert.DeserializeObject<T>(responseJson);
                         return results;
                     }
                     catch (Exception ex)

@@ -369,20 +369,20 @@ namespace GalviZa
                 {
                     if (Any)
                     {
-                        By = By.Where(Items => DescriptionArr.Any(w => Items.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
+                        By = By.Where(item => DescriptionArr.Any(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
                     }
                     else
                     {
-                        By = By.Where(Items => DescriptionArr.All(w => Items.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
+                        By = By.Where(item => DescriptionArr.All(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
                     }
                 }
                 else if (Any)
                 {
-                    By = By.Where(Items => DescriptionArr.Any(w => Items.Description.ToLower().Contains(w.ToLower()))).ToList();
+                    By = By.Where(item => DescriptionArr.Any(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
                 }
                 else
                 {
-                    By = By.Where(Items => DescriptionArr.All(w => Items.Description.ToLower().Contains(w.ToLower()))).ToList();
+                    By = By.Where(item => DescriptionArr.All(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
                 }
             }
             
@@ -542,20 +542,20 @@ namespace GalviZa
                     {
                         if (Any)
                         {
-                            By = By.Where(Items => DescriptionArr.Any(w => Items.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
+                            By = By.Where(item => DescriptionArr.Any(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
                         }
                         else
                         {
-                            By = By.Where(Items => DescriptionArr.All(w => Items.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
+                            By = By.Where(item => DescriptionArr.All(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
                         }
                     }
                     else if (Any)
                     {
-                        By = By.Where(Items => DescriptionArr.Any(w => Items.Description.ToLower().Contains(w.ToLower()))).ToList();
+                        By = By.Where(item => DescriptionArr.Any(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
                     }
                     else
                     {
-                        By = By.Where(Items => DescriptionArr.All(w => Items.Description.ToLower().Contains(w.ToLower()))).ToList();
+                        By = By.Where(item => DescriptionArr.All(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
                     }
                 }
 
@@ -747,7 +747,7 @@ namespace GalviZa
         /// row with "NA" placeholders otherwise, skipping anything already listed. Errors go on to
         /// the caller, which reports them.
         /// </summary>
-        public static void AddItemToWishLis(AdvBranchItem BItem)
+        public static void AddItemToWishList(AdvBranchItem BItem)
         {
             using(MelvinixDataContext FDC = new MelvinixDataContext())
             {
@@ -1779,7 +1779,7 @@ namespace GalviZa
             if (Domain != "")
             {
                 IPAddress ip = null;
-                if (GetResolvedConnecionIPAddress(Domain, out ip))
+                if (GetResolvedConnectionIPAddress(Domain, out ip))
                 {
                     LocCon = BuildConnectionString(Cons, ip);
                 }
@@ -1860,7 +1860,7 @@ namespace GalviZa
         /// address. Lookup failures also give false and null, and the out value is always assigned
         /// in the finally block.
         /// </summary>
-        public static bool GetResolvedConnecionIPAddress(string serverNameOrURL, out System.Net.IPAddress resolvedIPAddress)
+        public static bool GetResolvedConnectionIPAddress(string serverNameOrURL, out System.Net.IPAddress resolvedIPAddress)
         {
             bool Resolved = false;
             System.Net.IPHostEntry hostEntry = null;

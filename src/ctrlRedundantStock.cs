@@ -93,9 +93,9 @@ namespace GalviZa
                     priceList.bsData.DataSource = lPromoPrint;
                     priceList.Parameters[0].Value = Parameters.GetCompanyName();
 
-                    ReportPrintTool priceListtPt = new ReportPrintTool(priceList);
-                    priceListtPt.ShowPreviewDialog();
-                    priceListtPt.Dispose();
+                    ReportPrintTool priceListPrintTool = new ReportPrintTool(priceList);
+                    priceListPrintTool.ShowPreviewDialog();
+                    priceListPrintTool.Dispose();
                     break;
             }
 
@@ -241,7 +241,7 @@ namespace GalviZa
 
                 // EditValue is null for a promotion without a calculation method; SetSpinEdit then
                 // sets up the spin editor for an amount.
-                SelectedPromCaclMethod = leCalcMethods.EditValue?.ToString();
+                SelectedPromCalcMethod = leCalcMethods.EditValue?.ToString();
 
                 // The chosen method is stored before SetSpinEdit runs, so the spin editor is set
                 // up from the newly selected method.
@@ -284,7 +284,7 @@ namespace GalviZa
         /// </summary>
         private void SetSpinEdit()
         {
-            bool percentage = SelectedPromCaclMethod == "PERV";
+            bool percentage = SelectedPromCalcMethod == "PERV";
             sePercentage.Properties.MinValue = 0;
             sePercentage.Properties.MaxValue = percentage ? 100 : 1000000;
             sePercentage.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;

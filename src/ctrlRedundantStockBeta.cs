@@ -35,8 +35,8 @@ namespace GalviZa
         MelvinixDataLib.PromotionItem promItem = new MelvinixDataLib.PromotionItem();
         MelvinixDataLib.PromotionItem SelectedpromItem = new MelvinixDataLib.PromotionItem();
         List<MelvinixMyBonus.clsPromotions.ListValue> Cmthds = new List<MelvinixMyBonus.clsPromotions.ListValue>();
-        string CurrentCaclMethod = "PERV";
-        string SelectedPromCaclMethod = "PERV";
+        string CurrentCalcMethod = "PERV";
+        string SelectedPromCalcMethod = "PERV";
         bool AddToMB = false;
         bool IsNew = false;
 
@@ -178,15 +178,15 @@ namespace GalviZa
 
         private void btnPrintDetail_Click(object sender, EventArgs e)
         {
-            Reports.rptRedundantStockDetail item = new Reports.rptRedundantStockDetail();
-            item.bsData.DataSource = redundantReportItemsDetail;
+            Reports.rptRedundantStockDetail report = new Reports.rptRedundantStockDetail();
+            report.bsData.DataSource = redundantReportItemsDetail;
             // Parameters are set by position, so indexes 3 to 5 must stay the group, type and
             // brand parameters in the report layout.
-            item.Parameters[3].Value = GrpS;
-            item.Parameters[4].Value = TpeS;
-            item.Parameters[5].Value = BrnS;
+            report.Parameters[3].Value = GrpS;
+            report.Parameters[4].Value = TpeS;
+            report.Parameters[5].Value = BrnS;
 
-            ReportPrintTool printTool = new ReportPrintTool(item);
+            ReportPrintTool printTool = new ReportPrintTool(report);
 
             printTool.ShowPreviewDialog();
 
@@ -195,13 +195,13 @@ namespace GalviZa
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            Reports.rptRedundantStock item = new Reports.rptRedundantStock();
-            item.bsData.DataSource = redundantReportItems;
-            item.Parameters[3].Value = GrpS;
-            item.Parameters[4].Value = TpeS;
-            item.Parameters[5].Value = BrnS;
+            Reports.rptRedundantStock report = new Reports.rptRedundantStock();
+            report.bsData.DataSource = redundantReportItems;
+            report.Parameters[3].Value = GrpS;
+            report.Parameters[4].Value = TpeS;
+            report.Parameters[5].Value = BrnS;
 
-            ReportPrintTool printTool = new ReportPrintTool(item);
+            ReportPrintTool printTool = new ReportPrintTool(report);
 
             printTool.ShowPreviewDialog();
 
@@ -224,8 +224,8 @@ namespace GalviZa
         {
             // SelectedRow is a grid row handle, which is negative for group or filter rows, so a
             // button click there has no Itemcode to read.
-            string S = gvRedundantStock.GetRowCellValue(SelectedRow, "Itemcode").ToString();
-            MelvinixCore.clsFormView.ViewInventory(S);
+            string itemCode = gvRedundantStock.GetRowCellValue(SelectedRow, "Itemcode").ToString();
+            MelvinixCore.clsFormView.ViewInventory(itemCode);
         }
 
         private void gvRedundantStock_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -247,22 +247,22 @@ namespace GalviZa
             ClassGroups.Clear();
             bsGroups.Clear();
 
-            List<string> Groups = new List<string>();
+            List<string> groupNames = new List<string>();
 
             if(ClassIndex == 5)
             {
-                Groups = redundantReportItemsDetail.Select(x => x.InvGroup).Distinct().ToList();
+                groupNames = redundantReportItemsDetail.Select(x => x.InvGroup).Distinct().ToList();
             }
             else
             {
-                Groups = redundantReportItemsDetail.Where(x => x.Index == ClassIndex).Select(x => x.InvGroup).Distinct().ToList();
+                groupNames = redundantReportItemsDetail.Where(x => x.Index == ClassIndex).Select(x => x.InvGroup).Distinct().ToList();
             }
 
-            foreach (string X in Groups)
+            foreach (string groupName in groupNames)
             {
-                Groups ctrl = new Groups();
-                ctrl.Group = X;
-                ClassGroups.Add(ctrl);
+                Groups classGroup = new Groups();
+                classGroup.Group = groupName;
+                ClassGroups.Add(classGroup);
             }
 
             bsGroups.DataSource = ClassGroups.OrderBy(x => x.Group).ToList();

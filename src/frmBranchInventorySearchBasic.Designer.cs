@@ -47,7 +47,7 @@ namespace GalviZa
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
-            this.btnFilterByDescrription = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFilterByDescription = new DevExpress.XtraEditors.SimpleButton();
             this.txtFilterString = new DevExpress.XtraEditors.TextEdit();
             this.rgFilterBy = new DevExpress.XtraEditors.RadioGroup();
             this.rgAllAny = new DevExpress.XtraEditors.RadioGroup();
@@ -133,7 +133,7 @@ namespace GalviZa
             // panelControl2
             // 
             this.panelControl2.Controls.Add(this.pnlInventory);
-            this.panelControl2.Controls.Add(this.btnFilterByDescrription);
+            this.panelControl2.Controls.Add(this.btnFilterByDescription);
             this.panelControl2.Controls.Add(this.txtFilterString);
             this.panelControl2.Controls.Add(this.rgFilterBy);
             this.panelControl2.Controls.Add(this.rgAllAny);
@@ -145,16 +145,16 @@ namespace GalviZa
             this.panelControl2.Size = new System.Drawing.Size(1125, 88);
             this.panelControl2.TabIndex = 13;
             // 
-            // btnFilterByDescrription
+            // btnFilterByDescription
             // 
-            this.btnFilterByDescrription.Image = ((System.Drawing.Image)(resources.GetObject("btnFilterByDescrription.Image")));
-            this.btnFilterByDescrription.Location = new System.Drawing.Point(1013, 49);
-            this.btnFilterByDescrription.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.btnFilterByDescrription.Name = "btnFilterByDescrription";
-            this.btnFilterByDescrription.Size = new System.Drawing.Size(71, 28);
-            this.btnFilterByDescrription.TabIndex = 166;
-            this.btnFilterByDescrription.Text = "Search";
-            this.btnFilterByDescrription.Click += new System.EventHandler(this.btnFilterByDescrription_Click);
+            this.btnFilterByDescription.Image = ((System.Drawing.Image)(resources.GetObject("btnFilterByDescription.Image")));
+            this.btnFilterByDescription.Location = new System.Drawing.Point(1013, 49);
+            this.btnFilterByDescription.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.btnFilterByDescription.Name = "btnFilterByDescription";
+            this.btnFilterByDescription.Size = new System.Drawing.Size(71, 28);
+            this.btnFilterByDescription.TabIndex = 166;
+            this.btnFilterByDescription.Text = "Search";
+            this.btnFilterByDescription.Click += new System.EventHandler(this.btnFilterByDescription_Click);
             // 
             // txtFilterString
             // 
@@ -763,7 +763,7 @@ namespace GalviZa
         private DevExpress.XtraEditors.PanelControl panelControl1;
         public DevExpress.XtraEditors.SimpleButton btnClose;
         private DevExpress.XtraEditors.PanelControl panelControl2;
-        private DevExpress.XtraEditors.SimpleButton btnFilterByDescrription;
+        private DevExpress.XtraEditors.SimpleButton btnFilterByDescription;
         private DevExpress.XtraEditors.TextEdit txtFilterString;
         private DevExpress.XtraEditors.RadioGroup rgFilterBy;
         private DevExpress.XtraEditors.RadioGroup rgAllAny;

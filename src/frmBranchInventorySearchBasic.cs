@@ -30,7 +30,7 @@ namespace GalviZa
         bool Any = true;
         string Filterstring = string.Empty;
         string SelectedBranchConnString = "";
-        bool ServerPortIsAvailable1 = false;
+        bool ServerPortIsAvailable = false;
 
         public frmBranchInventorySearchBasic()
         {
@@ -47,7 +47,7 @@ namespace GalviZa
             InvDGTB.IsInventory = true;
 
             pnlInventory.Controls.Add(InvDGTB);
-            SelectedBranchConnString = MelvinixCore.clsDashBoard.GetConnection(ref ServerPortIsAvailable1);
+            SelectedBranchConnString = MelvinixCore.clsDashBoard.GetConnection(ref ServerPortIsAvailable);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -56,7 +56,7 @@ namespace GalviZa
             this.Close();
         }
 
-        private void btnFilterByDescrription_Click(object sender, EventArgs e)
+        private void btnFilterByDescription_Click(object sender, EventArgs e)
         {
 
             // RunWorkerAsync throws while the worker is busy, so a click during a load is ignored

@@ -31,7 +31,7 @@ namespace GalviZa.Controls
         bool Any = true;
         string Filterstring = string.Empty;
         string SelectedBranchConnString = "";
-        bool ServerPortIsAvailable1 = false;
+        bool ServerPortIsAvailable = false;
 
         public ctrlAdvancedBranchInventories()
         {
@@ -43,7 +43,7 @@ namespace GalviZa.Controls
             InvDGTB.Dock = DockStyle.Fill;
             InvDGTB.IsInventory = true;
             pnlInventory.Controls.Add(InvDGTB);
-            SelectedBranchConnString = MelvinixCore.clsDashBoard.GetConnection(ref ServerPortIsAvailable1);
+            SelectedBranchConnString = MelvinixCore.clsDashBoard.GetConnection(ref ServerPortIsAvailable);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace GalviZa.Controls
             }
             try
             {
-                clsBranchInventory.AddItemToWishLis(Item);
+                clsBranchInventory.AddItemToWishList(Item);
             }
             catch (Exception ex)
             {

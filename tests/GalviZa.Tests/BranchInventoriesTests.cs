@@ -116,7 +116,7 @@ namespace GalviZa.Tests
                 {
                     form.Show();
                     Application.DoEvents();
-                    var rows = Search(form, "btnFilterByDescrription");
+                    var rows = Search(form, "btnFilterByDescription");
                     Assert.Equal(5, rows.Count);
                     Assert.Equal(5, Field<GridView>(form, "gvMaster").RowCount);
                 }
@@ -127,7 +127,7 @@ namespace GalviZa.Tests
                     {
                         form.Show();
                         Application.DoEvents();
-                        Assert.Contains("could not be loaded", Answer(() => Click(form, "btnFilterByDescrription"), Reply(DialogResult.OK)).Single());
+                        Assert.Contains("could not be loaded", Answer(() => Click(form, "btnFilterByDescription"), Reply(DialogResult.OK)).Single());
                     }
                 });
             });

@@ -97,8 +97,8 @@ namespace GalviZa.Tests
             AdvBranchItem plainItem = items.Single(x => x.ItemCode == "DL-B200");
             for (int i = 0; i < 2; i++)
             {
-                AddItemToWishLis(aliasItem);
-                AddItemToWishLis(plainItem);
+                AddItemToWishList(aliasItem);
+                AddItemToWishList(plainItem);
             }
 
             List<InventoryWishList> rows = WishList("*", WishListFilter.All, false, DateTime.Now);
