@@ -49,9 +49,7 @@ namespace GalviZa
         /// </summary>
         public static string BuildTopProductsRequest(InvRestClasses.GetTopProductsRequest request)
         {
-            string str = string.Empty;
-            str = Newtonsoft.Json.JsonConvert.SerializeObject(request);
-            return str;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(request);
         }
 
         /// <summary>
@@ -74,9 +72,7 @@ namespace GalviZa
 
         public static string BuildAnalizeRequest(InvRestClasses.AnalizeTopProductsRequest request)
         {
-            string str = string.Empty;
-            str = Newtonsoft.Json.JsonConvert.SerializeObject(request);
-            return str;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(request);
         }
 
 
@@ -100,9 +96,7 @@ namespace GalviZa
 
         public static string BuildRedundantStockRequest(InvRestClasses.GetRedundantReportRequest request)
         {
-            string str = string.Empty;
-            str = Newtonsoft.Json.JsonConvert.SerializeObject(request);
-            return str;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(request);
         }
 
         /// <summary>
@@ -125,9 +119,7 @@ namespace GalviZa
 
         public static string BuildCustListRequest(InvRestClasses.GetCustomerDetailRequest request)
         {
-            string str = string.Empty;
-            str = Newtonsoft.Json.JsonConvert.SerializeObject(request);
-            return str;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(request);
         }
 
         /// <summary>
@@ -140,7 +132,6 @@ namespace GalviZa
             string url = string.Empty;
             using (MelvinixDataContext dc = new MelvinixDataContext())
             {
-                WSUrl loc = new WSUrl();
                 url = dc.WSUrls.FirstOrDefault().InventoryURL;
             }
             return url;

@@ -421,7 +421,7 @@ namespace GalviZa
                             Item.IsLocal = el.BranchInventoryWs.Any(x => x.BranchID == BranchID);                            
                             Item.LastSellingDate = iw.LastSellingDate;
                             Item.LastReceivedDate = iw.LastReceivedDate;
-                            Item.LRCost = (double)iw.LRCost;
+                            Item.LRCost = iw.LRCost;
                             Item.OnHandQty = iw.OnHandQty;
                             Item.Selling = iw.Selling;
 
@@ -475,7 +475,6 @@ namespace GalviZa
             bool IsBAvailable = false;
 
             List<InventoryW> By = new List<InventoryW>();
-            List<AdvBranchItem> Items = new List<AdvBranchItem>();
             List<TopProduct> TItems = new List<TopProduct>();
 
             int BranchID = clsBranchInventory.GetBranchID();
@@ -633,7 +632,6 @@ namespace GalviZa
         {
             int BranchID = clsBranchInventory.GetBranchID();
 
-            List<AdvBranchItem> foundProducts = new List<AdvBranchItem>();
             List<NewProducts> Products = new List<NewProducts>();
 
             // Rows of the local branch are skipped, and the IsLocal test removes every row of an
@@ -683,7 +681,6 @@ namespace GalviZa
 
             int BranchID = clsBranchInventory.GetBranchID();
 
-            List<TopProduct> NewProdsB = new List<TopProduct>();
             List<NewProducts> Products = new List<NewProducts>();
 
             // Same recency rule as GetNewProducts, applied to the earliest creation date that
@@ -699,18 +696,14 @@ namespace GalviZa
                 {
                     if (IsBAvailable)
                     {
-                        InventoryW By = new InventoryW();
-
                         // Reads the central item for description, calibre, group and supplier;
                         // brand and type come from the TopProduct row instead.
-                        By = (from DBInv in BDC.InventoryWs.Where(x => x.ItemCode == el.ItemCode) select DBInv).FirstOrDefault();
-
-                        BranchInventoryW BItem = new BranchInventoryW();
+                        InventoryW By = (from DBInv in BDC.InventoryWs.Where(x => x.ItemCode == el.ItemCode) select DBInv).FirstOrDefault();
 
                         // Matches the branch row whose CreateDate equals the stored earliest date,
                         // which picks the branch that created the item first; if several branches
                         // share that exact date, the first loaded wins.
-                        BItem = By.BranchInventoryWs.Where(x=>x.CreateDate == el.DateCreated).FirstOrDefault();
+                        BranchInventoryW BItem = By.BranchInventoryWs.Where(x=>x.CreateDate == el.DateCreated).FirstOrDefault();
 
                         // The branch name is read from BranchConnectionWs by ID rather than
                         // through the row's navigation property.
@@ -909,7 +902,7 @@ namespace GalviZa
 
             if (IsBAvailable)
             {
-                BranchInventoryW BItem2 = new BranchInventoryW();
+                BranchInventoryW BItem2;
 
                 // Non-local items take their values from the first stock row of any other branch,
                 // in the order the database returns them.
@@ -958,7 +951,7 @@ namespace GalviZa
                             WLItem.LRCost = BItem.IsLocal ? InventoryDLLINQ.GetLastReceivedCostInventory(BItem.ItemCode) : BItem2.LRCost;
                             // A local item is written with Processed true, so the Unprocessed
                             // filter of GetWishList hides it.
-                            WLItem.Processed = BItem.IsLocal ? true : false;
+                            WLItem.Processed = BItem.IsLocal;
                             WLItem.Selling = BItem.IsLocal ? InventoryDLLINQ.GetSellingPriceInventory(BItem.ItemCode) : BItem2.Selling;
                             WLItem.Size = "NA";
                             FDC.InventoryWishLists.InsertOnSubmit(WLItem);
@@ -1067,9 +1060,8 @@ namespace GalviZa
         {
             AnalizedItem AI = new AnalizedItem();
 
-            string Connection = "";
             bool IsBAvailable = false;
-            Connection = MelvinixCore.clsDashBoard.GetConnection(ref IsBAvailable);
+            string Connection = MelvinixCore.clsDashBoard.GetConnection(ref IsBAvailable);
 
             TelvoZoDataContext BDC = new TelvoZoDataContext(Connection);
             // The branch name becomes the ListName of the branch's stats row; it is read only
@@ -1259,9 +1251,7 @@ namespace GalviZa
             MelvinixDataContext FDCI = new MelvinixDataContext();
 
 
-            Inventory Inv = new Inventory();            
-
-            Inv = FDCI.Inventories.Where(x => x.PartNumber.ToUpper() == ItemCode.ToUpper()).FirstOrDefault();
+            Inventory Inv = FDCI.Inventories.Where(x => x.PartNumber.ToUpper() == ItemCode.ToUpper()).FirstOrDefault();
 
 
 
@@ -1431,7 +1421,7 @@ namespace GalviZa
                         IA.ItemCode = AI.InvWH.PartNumber;
                         IA.OnHandQty = 0;
                         IA.ConsOnHandQty = 0;
-                        IA.LastReceivedCost = (double)AI.InvWH.LastReceivedCost;
+                        IA.LastReceivedCost = AI.InvWH.LastReceivedCost;
                         IA.Location = "";
                         IA.Active = true;
                         MelvinixDataLib.InventoryDLLINQ.InsertInventoryWarehouseLineCustom(IA, AI.InvWH.WareHouse);
@@ -1460,9 +1450,7 @@ namespace GalviZa
             string Supplier = string.Empty;
 
             bool IsBAvailable = false;
-            string ConnString = "";
-
-            ConnString = MelvinixCore.clsDashBoard.GetConnection(ref IsBAvailable);
+            string ConnString = MelvinixCore.clsDashBoard.GetConnection(ref IsBAvailable);
 
             try
             {
@@ -1513,18 +1501,14 @@ namespace GalviZa
             }
 
             bool IsBAvailable = false;
-            string ConnString = "";
-
-            ConnString = MelvinixCore.clsDashBoard.GetConnection(ref IsBAvailable);
+            string ConnString = MelvinixCore.clsDashBoard.GetConnection(ref IsBAvailable);
 
             TelvoZoDataContext BDC = new TelvoZoDataContext(ConnString);
 
             if (IsBAvailable)
             {
-                List<BranchInventoryW> BitemS = new List<BranchInventoryW>();
-                
                 // All branch rows are used, expired ones and the local branch's included.
-                BitemS = BDC.BranchInventoryWs.Where(x => x.ItemCode == TopItem.ItemCode).ToList();
+                List<BranchInventoryW> BitemS = BDC.BranchInventoryWs.Where(x => x.ItemCode == TopItem.ItemCode).ToList();
 
                 foreach (BranchInventoryW Bitem in BitemS)
                 {
@@ -1766,8 +1750,7 @@ namespace GalviZa
             string LocCon = "";
             IsBAvailable = false;
 
-            BranchConnectionW BEC = new BranchConnectionW();
-            BEC = GetBranchConnections(ConnectionString, BranchID, out IsBAvailable);
+            BranchConnectionW BEC = GetBranchConnections(ConnectionString, BranchID, out IsBAvailable);
             string Cons = MelvinixDataLib.BranchSecret.Reveal(BEC.ConnectionString);
             string Catalog = BEC.DatabaseName;
             string Domain = BEC.DNSUrl;
@@ -1820,7 +1803,7 @@ namespace GalviZa
             {
                 string ASR = "Data Source=" + IP + "," + Port + ";";
 
-                LConn = ASR + CS[1].ToString() + ";" + CS[2].ToString() + ";" + CS[3].ToString() + ";" + CS[4].ToString();
+                LConn = ASR + CS[1] + ";" + CS[2] + ";" + CS[3] + ";" + CS[4];
             }
 
             return LConn;

@@ -36,16 +36,14 @@ namespace GalviZa
                 Selectedprom.StatusDescription = "Inactive";
 
                 UO = UpdateOption.Status;
-                Ureq = new PartnerPromotionCreateUpdateRequest();
-                Ureq = clsPromotions.BuildUpdateRequest((Promotion)Selectedprom, UO);
+                Ureq = clsPromotions.BuildUpdateRequest(Selectedprom, UO);
 
-                String[] output = new String[2];
-                output = clsPromotions.UpdatePromotion(Ureq);
+                String[] output = clsPromotions.UpdatePromotion(Ureq);
 
                 // The partner service reports its outcome in the second element; the local status
                 // is set to "STAI" and saved only when that element is "SUCCESS", so a failed
                 // remote update leaves the local record unchanged.
-                if (output[1].ToString() == "SUCCESS")
+                if (output[1] == "SUCCESS")
                 {
                     Selectedprom.Status = "STAI";
                     clsPromotions.UpdatePromotion(Selectedprom);
@@ -63,10 +61,9 @@ namespace GalviZa
 
         private void btnPrintPromLists_Click(object sender, EventArgs e)
         {
-            List<PromotionPrint> lPromoPrint = new List<PromotionPrint>();
             // The filter from rgPrintPromOptions and the layout from rgPrintOption are both read
             // here; each keeps its last selection until its radio group changes again.
-            lPromoPrint = clsPromotions.GetPromPrintReport(PromPrtOption, PO);
+            List<PromotionPrint> lPromoPrint = clsPromotions.GetPromPrintReport(PromPrtOption, PO);
 
             // Only the two listed print options produce a report; any other value of PO shows
             // nothing.
@@ -135,10 +132,9 @@ namespace GalviZa
         private void bbtnPrintPromList_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Selectedprom = (Promotion)bsPromotion.Current ?? Selectedprom;
-            List<PromotionPrint> lPromoPrint = new List<PromotionPrint>();
             // Unlike the list reports, this single-promotion report never sets the company name
             // parameter.
-            lPromoPrint = clsPromotions.PrintSelectedProm(Selectedprom);
+            List<PromotionPrint> lPromoPrint = clsPromotions.PrintSelectedProm(Selectedprom);
 
             GalviZa.Reports.rptPromotionList promotionList = new GalviZa.Reports.rptPromotionList();
 
@@ -228,7 +224,6 @@ namespace GalviZa
         /// </summary>
         private void leCalcMethods_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            Selectedprom = new Promotion();
             Selectedprom = (Promotion)bsPromotion.Current;
 
             if (Selectedprom != null)
@@ -236,8 +231,8 @@ namespace GalviZa
 
                 // The percentage and the calculation method stay editable only while the promotion
                 // status is "PROC"; every other status makes both read-only.
-                sePercentage.ReadOnly = (Selectedprom.Status == "PROC") ? false : true;
-                leCalcMethods.Properties.ReadOnly = (Selectedprom.Status == "PROC") ? false : true;
+                sePercentage.ReadOnly = Selectedprom.Status != "PROC";
+                leCalcMethods.Properties.ReadOnly = Selectedprom.Status != "PROC";
 
                 // EditValue is null for a promotion without a calculation method; SetSpinEdit then
                 // sets up the spin editor for an amount.

@@ -75,7 +75,6 @@ namespace GalviZa
 
             bsSuppNameList.DataSource = MelvinixDataLib.SupplierLINQ.GetSupplierListNonStock();
 
-            Cmthds = new List<MelvinixMyBonus.clsPromotions.ListValue>();
             Cmthds = MelvinixMyBonus.clsPromotions.GetCalcMethods();
             bsCalcMethods.DataSource = Cmthds;
             LoadPromList();
@@ -119,7 +118,6 @@ namespace GalviZa
             Trequest.InvBrand = BrnS;
             Trequest.AllBranches = false;
 
-            Resp = new GetRedundantReportResponse();
             Resp = await GetRedundantStock();
 
             // A null response and a Failure flag both leave the previous grid contents unbound,
@@ -168,11 +166,7 @@ namespace GalviZa
 
         private async Task<GetRedundantReportResponse> GetRedundantStock()
         {
-            GetRedundantReportResponse Resp = new GetRedundantReportResponse();
-
-            Resp = await RepRestService.GetRedundantStock(Trequest);
-
-            return Resp;
+            return await RepRestService.GetRedundantStock(Trequest);
 
         }
 

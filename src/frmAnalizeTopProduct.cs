@@ -146,8 +146,6 @@ namespace GalviZa
             Request.ByUser = "NA";
             Request.SO = StockOp;
 
-            Resp = new InvRestClasses.AnalizeTopProductsResponse();
-
             Resp = await GetProductAnalysis();
 
             // The panel is hidden before each early return so it doesn't stay on screen after a
@@ -177,11 +175,7 @@ namespace GalviZa
 
         async System.Threading.Tasks.Task<InvRestClasses.AnalizeTopProductsResponse> GetProductAnalysis()
         {
-            InvRestClasses.AnalizeTopProductsResponse Resp = new InvRestClasses.AnalizeTopProductsResponse();
-
-            Resp = await RepRestService.AnalizeTopProduct(Request);
-
-            return Resp;
+            return await RepRestService.AnalizeTopProduct(Request);
         }
 
         private void chkIncludeAlias_CheckedChanged(object sender, EventArgs e)
@@ -201,10 +195,8 @@ namespace GalviZa
                     // The right-clicked row becomes the focused one, so bsStats.Current below is that row.
                     gvAnalize.FocusedRowHandle = info.RowHandle;
 
-                    TopItem = new clsBranchInventory.TopProduct();
                     TopItem = (clsBranchInventory.TopProduct)bsInventorySumResult.Current;
 
-                    SelectedItem = new clsBranchInventory.AnalizeItemStats2();
                     // The item saved here, the right-clicked row, is the one the wishlist action later adds.
                     SelectedItem = (clsBranchInventory.AnalizeItemStats2)bsStats.Current;
 

@@ -69,8 +69,8 @@ namespace GalviZa
                 rgIndex = rgAllAny.SelectedIndex;
                 // Index 0 is the first designer item ("Description" or "All"); any other index
                 // selects item code or any-word matching.
-                ByItemCode = rgByIndex == 0 ? false : true;
-                Any = rgIndex == 0 ? false : true;
+                ByItemCode = rgByIndex != 0;
+                Any = rgIndex != 0;
                 // The combo selections live on the embedded InvDGTB control, so it must already be
                 // added in Load before a search runs.
                 this.DivS = InvDGTB.cmbDivisions.SelectedItem.ToString();

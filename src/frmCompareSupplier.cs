@@ -31,7 +31,6 @@ namespace GalviZa
         private void frmCompareSupplier_Load(object sender, EventArgs e)
         {
             txtBranchSupplier.Text = BranchSupplierName;
-            SL = new List<SupplierList>();
             SL = SupplierClass.GetSupplierListAll();
             bsSupplierList.DataSource = SL;
         }
@@ -49,7 +48,7 @@ namespace GalviZa
             if (SL.Exists(x => x.SupplierNumber == luSuppliers.EditValue.ToString()))
             {
                 SelectedSupplier = luSuppliers.EditValue.ToString();
-                SelectedSupplierName = luSuppliers.Text.ToString();
+                SelectedSupplierName = luSuppliers.Text;
             }
             Dispose();
             Close();

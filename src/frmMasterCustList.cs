@@ -36,7 +36,6 @@ namespace GalviZa
             request.CellNumber = CellNumber;
             request.IDNumber = IDNumber;
 
-            Resp = new GetCustomerDetailResponse();
             Resp = await GetCustList();
             // On a null or failed response the grid stays empty and Select stays hidden.
             if (Resp == null)
@@ -63,10 +62,7 @@ namespace GalviZa
 
         private async System.Threading.Tasks.Task<GetCustomerDetailResponse> GetCustList()
         {
-            GetCustomerDetailResponse Resp = new GetCustomerDetailResponse();
-            Resp = await RepRestService.GetCustomerList(request);
-
-            return Resp;
+            return await RepRestService.GetCustomerList(request);
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
