@@ -319,7 +319,7 @@ namespace GalviZa
         /// </summary>
         public static List<AdvBranchItem> GetProducts(string ConnectionString, string Group, string Type, string Brand, string Calibre, bool ByItemCode, string FilterString, bool Any, bool IncludeLocal, StockOption SO, StockOption SlowS, StockOption DeadS)
         {
-            List<InventoryW> By = new List<InventoryW>();
+            List<InventoryW> CentralItems = new List<InventoryW>();
 
             List<AdvBranchItem> Items = new List<AdvBranchItem>();
 
@@ -356,7 +356,7 @@ namespace GalviZa
 
             // Category filters run in the database; the text terms below are applied in memory to
             // the loaded list.
-            By = (from DBInv in BDC.InventoryWs.Where(predicate) select DBInv).ToList();
+            CentralItems = (from DBInv in BDC.InventoryWs.Where(predicate) select DBInv).ToList();
 
             if (FilterString != "" || FilterString != string.Empty)
             {
@@ -369,20 +369,20 @@ namespace GalviZa
                 {
                     if (Any)
                     {
-                        By = By.Where(item => DescriptionArr.Any(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
+                        CentralItems = CentralItems.Where(item => DescriptionArr.Any(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
                     }
                     else
                     {
-                        By = By.Where(item => DescriptionArr.All(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
+                        CentralItems = CentralItems.Where(item => DescriptionArr.All(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
                     }
                 }
                 else if (Any)
                 {
-                    By = By.Where(item => DescriptionArr.Any(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
+                    CentralItems = CentralItems.Where(item => DescriptionArr.Any(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
                 }
                 else
                 {
-                    By = By.Where(item => DescriptionArr.All(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
+                    CentralItems = CentralItems.Where(item => DescriptionArr.All(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
                 }
             }
             
@@ -391,7 +391,7 @@ namespace GalviZa
             // and that partial list is still sorted and returned.
             try
             {
-                foreach (InventoryW el in By)
+                foreach (InventoryW el in CentralItems)
                 {
                     // If building rows for one item throws, the rest of that item's rows are
                     // dropped and the loop moves to the next item; rows already added for it stay.
@@ -474,7 +474,7 @@ namespace GalviZa
         {
             bool IsBAvailable = false;
 
-            List<InventoryW> By = new List<InventoryW>();
+            List<InventoryW> CentralItems = new List<InventoryW>();
             List<TopProduct> TItems = new List<TopProduct>();
 
             int BranchID = clsBranchInventory.GetBranchID();
@@ -532,7 +532,7 @@ namespace GalviZa
 
                 // Items load in one query; the comma-term filter below then runs in memory,
                 // matching as in GetProducts.
-                By = (from DBInv in BDC.InventoryWs.Where(predicate) select DBInv).ToList();
+                CentralItems = (from DBInv in BDC.InventoryWs.Where(predicate) select DBInv).ToList();
 
                 if (FilterString != "" || FilterString != string.Empty)
                 {
@@ -541,24 +541,24 @@ namespace GalviZa
                     {
                         if (Any)
                         {
-                            By = By.Where(item => DescriptionArr.Any(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
+                            CentralItems = CentralItems.Where(item => DescriptionArr.Any(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
                         }
                         else
                         {
-                            By = By.Where(item => DescriptionArr.All(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
+                            CentralItems = CentralItems.Where(item => DescriptionArr.All(w => item.ItemCode.ToLower().Contains(w.ToLower()))).ToList();
                         }
                     }
                     else if (Any)
                     {
-                        By = By.Where(item => DescriptionArr.Any(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
+                        CentralItems = CentralItems.Where(item => DescriptionArr.Any(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
                     }
                     else
                     {
-                        By = By.Where(item => DescriptionArr.All(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
+                        CentralItems = CentralItems.Where(item => DescriptionArr.All(w => item.Description.ToLower().Contains(w.ToLower()))).ToList();
                     }
                 }
 
-                foreach (InventoryW el in By)
+                foreach (InventoryW el in CentralItems)
                 {
                    // The window starts one year before now and ends MOpt months later, both taken
                    // at query time: with Month3 it covers the span from twelve months back to nine
@@ -698,12 +698,12 @@ namespace GalviZa
                     {
                         // Reads the central item for description, calibre, group and supplier;
                         // brand and type come from the TopProduct row instead.
-                        InventoryW By = (from DBInv in BDC.InventoryWs.Where(x => x.ItemCode == el.ItemCode) select DBInv).FirstOrDefault();
+                        InventoryW CentralItem = (from DBInv in BDC.InventoryWs.Where(x => x.ItemCode == el.ItemCode) select DBInv).FirstOrDefault();
 
                         // Matches the branch row whose CreateDate equals the stored earliest date,
                         // which picks the branch that created the item first; if several branches
                         // share that exact date, the first loaded wins.
-                        BranchInventoryW BItem = By.BranchInventoryWs.Where(x=>x.CreateDate == el.DateCreated).FirstOrDefault();
+                        BranchInventoryW BItem = CentralItem.BranchInventoryWs.Where(x=>x.CreateDate == el.DateCreated).FirstOrDefault();
 
                         // The branch name is read from BranchConnectionWs by ID rather than
                         // through the row's navigation property.
@@ -717,16 +717,16 @@ namespace GalviZa
                         NP.BranchID = BItem.BranchID;
                         NP.BranchName = BranchName;
                         NP.DateCreated = BItem.CreateDate;
-                        NP.Description = By.Description;
+                        NP.Description = CentralItem.Description;
                         NP.InvBrand = el.InvBrand;
-                        NP.InvCalibre = By.InvCalibre;
-                        NP.InvGroup = By.InvGroup;
+                        NP.InvCalibre = CentralItem.InvCalibre;
+                        NP.InvGroup = CentralItem.InvGroup;
                         NP.InvType = el.InvType;
                         NP.IsAlias = el.IsAlias;
                         NP.ItemCode = el.ItemCode;
                         NP.LRCost = BItem.LRCost;
                         NP.Selling = BItem.Selling;
-                        NP._Supplier = By.Supplier;
+                        NP._Supplier = CentralItem.Supplier;
                         Products.Add(NP);
                     }
                 }
@@ -902,7 +902,7 @@ namespace GalviZa
 
             if (IsBAvailable)
             {
-                BranchInventoryW BItem2;
+                BranchInventoryW BranchItem;
 
                 // Non-local items take their values from the first stock row of any other branch,
                 // in the order the database returns them.
@@ -910,12 +910,12 @@ namespace GalviZa
                 {
                     // Get Local
 
-                    BItem2 = (from DBInv in BDC.BranchInventoryWs.Where(x => x.ItemCode == BItem.ItemCode && x.BranchID == BranchID) select DBInv).FirstOrDefault();                  
+                    BranchItem = (from DBInv in BDC.BranchInventoryWs.Where(x => x.ItemCode == BItem.ItemCode && x.BranchID == BranchID) select DBInv).FirstOrDefault();                  
                 }
                 else
                 {
                     // Search in the network
-                    BItem2 = (from DBInv in BDC.BranchInventoryWs.Where(x => x.ItemCode == BItem.ItemCode && x.BranchID != BranchID) select DBInv).FirstOrDefault();                  
+                    BranchItem = (from DBInv in BDC.BranchInventoryWs.Where(x => x.ItemCode == BItem.ItemCode && x.BranchID != BranchID) select DBInv).FirstOrDefault();                  
                 }
 
 
@@ -937,22 +937,22 @@ namespace GalviZa
                             // Each value uses local inventory for a local item and the chosen
                             // branch row otherwise; FromBranchID is the local branch ID for a
                             // local item.
-                            WLItem.Barcode = BItem.IsLocal ? InventoryDLLINQ.GetItemBarcode(BItem.ItemCode) : BItem2.Barcode;
+                            WLItem.Barcode = BItem.IsLocal ? InventoryDLLINQ.GetItemBarcode(BItem.ItemCode) : BranchItem.Barcode;
                             WLItem.Colour = "NA";
                             WLItem.CreateDate = DateTime.Now;
                             WLItem.Description = BItem.Description;
-                            WLItem.FromBranchID = BItem.IsLocal ? BranchID : BItem2.BranchID;
+                            WLItem.FromBranchID = BItem.IsLocal ? BranchID : BranchItem.BranchID;
                             WLItem.InvBrand = BItem.InvBrand;
                             WLItem.InvCalibre = "NA";
                             WLItem.InvGroup = BItem.InvGroup;
                             WLItem.InvType = BItem.InvType;
                             WLItem.IsAlias = BItem.IsAlias;
                             WLItem.ItemCode = BItem.ItemCode;
-                            WLItem.LRCost = BItem.IsLocal ? InventoryDLLINQ.GetLastReceivedCostInventory(BItem.ItemCode) : BItem2.LRCost;
+                            WLItem.LRCost = BItem.IsLocal ? InventoryDLLINQ.GetLastReceivedCostInventory(BItem.ItemCode) : BranchItem.LRCost;
                             // A local item is written with Processed true, so the Unprocessed
                             // filter of GetWishList hides it.
                             WLItem.Processed = BItem.IsLocal;
-                            WLItem.Selling = BItem.IsLocal ? InventoryDLLINQ.GetSellingPriceInventory(BItem.ItemCode) : BItem2.Selling;
+                            WLItem.Selling = BItem.IsLocal ? InventoryDLLINQ.GetSellingPriceInventory(BItem.ItemCode) : BranchItem.Selling;
                             WLItem.Size = "NA";
                             FDC.InventoryWishLists.InsertOnSubmit(WLItem);
                             FDC.SubmitChanges();
@@ -1094,10 +1094,10 @@ namespace GalviZa
                         AI.Stats = new List<AnalizeItemStats>();
                         AnalizeItemStats AIS, AISTP;
 
-                        double SQty1 = 0;
-                        double SQty2 = 0;
-                        double SQty3 = 0;
-                        double SQty4 = 0;
+                        double BranchSalesQty = 0;
+                        double BranchCreditQty = 0;
+                        double AllSalesQty = 0;
+                        double AllCreditQty = 0;
 
                         DateTime Date = DateTime.Now;
                         // The first window starts on the first day of the month six months back,
@@ -1113,7 +1113,7 @@ namespace GalviZa
                         AISTP = new AnalizeItemStats();
 
                         double SellingQtyTotal = 0;
-                        double SellingQtyTotal2 = 0;
+                        double AllSellingQtyTotal = 0;
 
                         for (int i = 0; i < 6; i++)
                         {
@@ -1126,10 +1126,10 @@ namespace GalviZa
 
                             // Reset every month so a month with no rows records 0 rather than the
                             // previous month's figure.
-                            SQty1 = 0;
-                            SQty2 = 0;
-                            SQty3 = 0;
-                            SQty4 = 0;
+                            BranchSalesQty = 0;
+                            BranchCreditQty = 0;
+                            AllSalesQty = 0;
+                            AllCreditQty = 0;
                     
                             // Branch sales are invoice lines joined to their headers on invoice
                             // number and counted by the header's closed date.
@@ -1148,7 +1148,7 @@ namespace GalviZa
                             {
                                 // Quantities are summed and rounded to whole units: lines of 1.4
                                 // and 2.3 give 4.
-                                SQty1 = Math.Round(PList.Sum(x => x.Quantity).Value, 0);
+                                BranchSalesQty = Math.Round(PList.Sum(x => x.Quantity).Value, 0);
                             }
 
 
@@ -1166,21 +1166,21 @@ namespace GalviZa
 
                             if (PList2.Count > 0)
                             {
-                                SQty2 = Math.Round(PList2.Sum(x => x.Quantity).Value, 0);
+                                BranchCreditQty = Math.Round(PList2.Sum(x => x.Quantity).Value, 0);
                             }
 
-                            // The central tables are queried without a branch filter, so SQty3 and
-                            // SQty4 cover all branches for the "All" row. Summing an empty set in
-                            // LINQ to SQL yields SQL NULL, which cannot become a double, so Any
-                            // guards each Sum.
+                            // The central tables are queried without a branch filter, so
+                            // AllSalesQty and AllCreditQty cover all branches for the "All" row.
+                            // Summing an empty set in LINQ to SQL yields SQL NULL, which cannot
+                            // become a double, so Any guards each Sum.
                             if (BDC.BranchSaleWs.Any(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate))
                             {
-                                SQty3 = Math.Round(BDC.BranchSaleWs.Where(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate).Sum(x => x.SalesQty), 0);
+                                AllSalesQty = Math.Round(BDC.BranchSaleWs.Where(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate).Sum(x => x.SalesQty), 0);
                             }
 
                             if (BDC.BranchCreditWs.Any(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate))
                             {
-                                SQty4 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
+                                AllCreditQty = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == WL.ItemCode.ToUpper() && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
                             }
 
                             // Index i picks the month slot: i = 0 is the oldest window and i = 5
@@ -1189,35 +1189,35 @@ namespace GalviZa
                             switch (i)
                             {
                                 case 0:
-                                    AIS.SellingQtyYM1 = (SQty1) - (SQty2);
-                                    AISTP.SellingQtyYM1 = (SQty3) - (SQty4);
+                                    AIS.SellingQtyYM1 = (BranchSalesQty) - (BranchCreditQty);
+                                    AISTP.SellingQtyYM1 = (AllSalesQty) - (AllCreditQty);
                                     break;
                                 case 1:
-                                    AIS.SellingQtyYM2 = (SQty1) - (SQty2);
-                                    AISTP.SellingQtyYM2 = (SQty3) - (SQty4);
+                                    AIS.SellingQtyYM2 = (BranchSalesQty) - (BranchCreditQty);
+                                    AISTP.SellingQtyYM2 = (AllSalesQty) - (AllCreditQty);
                                     break;
                                 case 2:
-                                    AIS.SellingQtyYM3 = (SQty1) - (SQty2);
-                                    AISTP.SellingQtyYM3 = (SQty3) - (SQty4);
+                                    AIS.SellingQtyYM3 = (BranchSalesQty) - (BranchCreditQty);
+                                    AISTP.SellingQtyYM3 = (AllSalesQty) - (AllCreditQty);
                                     break;
                                 case 3:
-                                    AIS.SellingQtyYM4 = (SQty1) - (SQty2);
-                                    AISTP.SellingQtyYM4 = (SQty3) - (SQty4);
+                                    AIS.SellingQtyYM4 = (BranchSalesQty) - (BranchCreditQty);
+                                    AISTP.SellingQtyYM4 = (AllSalesQty) - (AllCreditQty);
                                     break;
                                 case 4:
-                                    AIS.SellingQtyYM5 = (SQty1) - (SQty2);
-                                    AISTP.SellingQtyYM5 = (SQty3) - (SQty4);
+                                    AIS.SellingQtyYM5 = (BranchSalesQty) - (BranchCreditQty);
+                                    AISTP.SellingQtyYM5 = (AllSalesQty) - (AllCreditQty);
                                     break;
                                 case 5:
-                                    AIS.SellingQtyYM6 = (SQty1) - (SQty2);
-                                    AISTP.SellingQtyYM6 = (SQty3) - (SQty4);
+                                    AIS.SellingQtyYM6 = (BranchSalesQty) - (BranchCreditQty);
+                                    AISTP.SellingQtyYM6 = (AllSalesQty) - (AllCreditQty);
                                     break;
                             }
                             // Totals add the same net figures, so each equals the sum of its six
                             // slots.
-                            SellingQtyTotal += SQty1 - SQty2;
+                            SellingQtyTotal += BranchSalesQty - BranchCreditQty;
 
-                            SellingQtyTotal2 += SQty3 - SQty4;
+                            AllSellingQtyTotal += AllSalesQty - AllCreditQty;
 
                             // Advancing StartDate by one month moves to the next window; the end
                             // is recomputed from it at the top of the loop.
@@ -1234,7 +1234,7 @@ namespace GalviZa
                         // Add All
 
                         AISTP.ListName = "All";
-                        AISTP.SellingQtyTotal = SellingQtyTotal2;
+                        AISTP.SellingQtyTotal = AllSellingQtyTotal;
                         AI.Stats.Add(AISTP);
                     }
                 }
@@ -1575,19 +1575,19 @@ namespace GalviZa
                         EndDate = Date.AddMinutes(59);
 
 
-                        double SQty3 = 0;
-                        double SQty4 = 0;
+                        double BranchSalesQty = 0;
+                        double BranchCreditQty = 0;
 
                         // Unlike AnalizeWLItem, sales and credits here are limited to this
                         // branch's ID; Any again guards each Sum against an empty set.
                         if (BDC.BranchSaleWs.Any(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate))
                         {
-                            SQty3 = Math.Round(BDC.BranchSaleWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate).Sum(x => x.SalesQty), 0);
+                            BranchSalesQty = Math.Round(BDC.BranchSaleWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate).Sum(x => x.SalesQty), 0);
                         }
 
                         if (BDC.BranchCreditWs.Any(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate))
                         {
-                            SQty4 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
+                            BranchCreditQty = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
                         }
 
                         // Slot i + 1 gets the net figure; with MOpt at 12, i reaches 11 and fills
@@ -1595,103 +1595,103 @@ namespace GalviZa
                         switch (i)
                         {
                             case 0:
-                                AIS.SellingQtyYM1 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM1 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 1:
-                                AIS.SellingQtyYM2 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM2 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 2:
-                                AIS.SellingQtyYM3 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM3 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 3:
-                                AIS.SellingQtyYM4 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM4 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 4:
-                                AIS.SellingQtyYM5 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM5 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 5:
-                                AIS.SellingQtyYM6 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM6 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 6:
-                                AIS.SellingQtyYM7 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM7 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 7:
-                                AIS.SellingQtyYM8 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM8 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 8:
-                                AIS.SellingQtyYM9 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM9 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 9:
-                                AIS.SellingQtyYM10 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM10 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 10:
-                                AIS.SellingQtyYM11 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM11 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
                             case 11:
-                                AIS.SellingQtyYM12 = (SQty3) - (SQty4);
+                                AIS.SellingQtyYM12 = (BranchSalesQty) - (BranchCreditQty);
                                 break;
 
                         }
 
                         // The branch total is accumulated per month; alias totals are summed from
                         // their slots after the loop instead.
-                        SellingQtyTotal += (SQty3) - (SQty4);
+                        SellingQtyTotal += (BranchSalesQty) - (BranchCreditQty);
 
                         // Each alias repeats the month's queries with an extra match on
                         // AliasItemcode, ignoring case.
                         foreach (AnalizeItemStats2Alias AliasItem in AIS.IA)
                         {
-                            double SQty33 = 0;
-                            double SQty44 = 0;
+                            double AliasSalesQty = 0;
+                            double AliasCreditQty = 0;
 
                             if (BDC.BranchSaleWs.Any(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate))
                             {
-                                SQty33 = Math.Round(BDC.BranchSaleWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate).Sum(x => x.SalesQty), 0);
+                                AliasSalesQty = Math.Round(BDC.BranchSaleWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.InvoiceDate >= StartDate && x.InvoiceDate <= EndDate).Sum(x => x.SalesQty), 0);
                             }
 
                             if (BDC.BranchCreditWs.Any(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate))
                             {
-                                SQty44 = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
+                                AliasCreditQty = Math.Round(BDC.BranchCreditWs.Where(x => x.ItemCode.ToUpper() == TopItem.ItemCode.ToUpper() && x.AliasItemcode.ToUpper() == AliasItem.Alias.ToUpper() && x.BranchID == Bitem.BranchID && x.CreditNoteDate >= StartDate && x.CreditNoteDate <= EndDate).Sum(x => x.CreditQty), 0);
                             }
 
 
                             switch (i)
                             {
                                 case 0:
-                                    AliasItem.SellingQtyYM1 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM1 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 1:
-                                    AliasItem.SellingQtyYM2 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM2 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 2:
-                                    AliasItem.SellingQtyYM3 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM3 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 3:
-                                    AliasItem.SellingQtyYM4 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM4 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 4:
-                                    AliasItem.SellingQtyYM5 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM5 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 5:
-                                    AliasItem.SellingQtyYM6 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM6 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 6:
-                                    AliasItem.SellingQtyYM7 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM7 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 7:
-                                    AliasItem.SellingQtyYM8 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM8 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 8:
-                                    AliasItem.SellingQtyYM9 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM9 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 9:
-                                    AliasItem.SellingQtyYM10 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM10 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 10:
-                                    AliasItem.SellingQtyYM11 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM11 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                                 case 11:
-                                    AliasItem.SellingQtyYM12 = (SQty33) - (SQty44);
+                                    AliasItem.SellingQtyYM12 = (AliasSalesQty) - (AliasCreditQty);
                                     break;
                             }
 
