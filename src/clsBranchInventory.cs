@@ -607,20 +607,20 @@ namespace GalviZa
         /// </summary>
         public static List<TopProduct> ReturnTopListOnly(List<TopProduct> TopList, int Top, TopOption topOption)
         {
-            List<TopProduct> TopList2 = new List<TopProduct>();
+            List<TopProduct> SortedList = new List<TopProduct>();
 
             switch (topOption)
             {
                 case TopOption.Qty:                
-                    TopList2 = TopList.OrderByDescending(x => x.Qty).Take(Top).ToList();
+                    SortedList = TopList.OrderByDescending(x => x.Qty).Take(Top).ToList();
                     break;
                 case TopOption.Selling:
-                    TopList2 = TopList.OrderByDescending(x => x.Selling).Take(Top).ToList();
+                    SortedList = TopList.OrderByDescending(x => x.Selling).Take(Top).ToList();
                     break;
             }
             
 
-            return TopList2;
+            return SortedList;
         }
 
         /// <summary>
@@ -1133,7 +1133,7 @@ namespace GalviZa
                     
                             // Branch sales are invoice lines joined to their headers on invoice
                             // number and counted by the header's closed date.
-                            var Joined = from InvH in BDCDB.InvoiceHeaderBs
+                            var SaleLinesQuery = from InvH in BDCDB.InvoiceHeaderBs
                                          join InvL in BDCDB.InvoiceLineBs
                                          on InvH.InvoiceNumber equals InvL.InvoiceNumber
                                          where InvL.PartNumber.ToUpper() == WL.ItemCode.ToUpper()
@@ -1142,31 +1142,31 @@ namespace GalviZa
 
 
                      
-                            List<InvoiceLineB> PList = Joined.ToList();
+                            List<InvoiceLineB> SaleLines = SaleLinesQuery.ToList();
                     
-                            if (PList.Count > 0)
+                            if (SaleLines.Count > 0)
                             {
                                 // Quantities are summed and rounded to whole units: lines of 1.4
                                 // and 2.3 give 4.
-                                BranchSalesQty = Math.Round(PList.Sum(x => x.Quantity).Value, 0);
+                                BranchSalesQty = Math.Round(SaleLines.Sum(x => x.Quantity).Value, 0);
                             }
 
 
                     
                             // Credit note lines are found the same way by credit note date and
                             // later subtracted from sales.
-                            var Joined2 = from CH in BDCDB.CreditNoteHeaderBs
+                            var CreditLinesQuery = from CH in BDCDB.CreditNoteHeaderBs
                                           join CL in BDCDB.CreditNoteLineBs
                                           on CH.CreditNoteNumber equals CL.CreditNoteNumber
                                           where CL.PartNumber.ToUpper() == WL.ItemCode.ToUpper()
                                           && CH.CreditNoteDate >= StartDate && CH.CreditNoteDate <= EndDate
                                           select CL;
                     
-                            List<CreditNoteLineB> PList2 = Joined2.ToList();
+                            List<CreditNoteLineB> CreditLines = CreditLinesQuery.ToList();
 
-                            if (PList2.Count > 0)
+                            if (CreditLines.Count > 0)
                             {
-                                BranchCreditQty = Math.Round(PList2.Sum(x => x.Quantity).Value, 0);
+                                BranchCreditQty = Math.Round(CreditLines.Sum(x => x.Quantity).Value, 0);
                             }
 
                             // The central tables are queried without a branch filter, so
@@ -1529,30 +1529,30 @@ namespace GalviZa
                     {
                         foreach (BranchInventoryAliaW AliasItem in Bitem.BranchInventoryAliaWs)
                         {
-                            AnalizeItemStats2Alias AIA2;
+                            AnalizeItemStats2Alias AliasStats;
 
                             // Alias slots start at zero and are filled inside the month loop;
                             // months past MOpt stay zero.
-                            AIA2 = new AnalizeItemStats2Alias();
-                            AIA2.Alias = AliasItem.Alias;
-                            AIA2.AliasBarcode = AliasItem.AliasBarcode;
-                            AIA2.OnHandQty = AliasItem.OnHandQty;
-                            AIA2.LRCost = AliasItem.AltCost;
-                            AIA2.Selling = AliasItem.AltSelling;
-                            AIA2.SellingQtyYM1 = 0;
-                            AIA2.SellingQtyYM2 = 0;
-                            AIA2.SellingQtyYM3 = 0;
-                            AIA2.SellingQtyYM4 = 0;
-                            AIA2.SellingQtyYM5 = 0;
-                            AIA2.SellingQtyYM6 = 0;
-                            AIA2.SellingQtyYM7 = 0;
-                            AIA2.SellingQtyYM8 = 0;
-                            AIA2.SellingQtyYM9 = 0;
-                            AIA2.SellingQtyYM10 = 0;
-                            AIA2.SellingQtyYM11 = 0;
-                            AIA2.SellingQtyYM12 = 0;
-                            AIA2.SellingQtyTotal = 0;
-                            AIS.IA.Add(AIA2);
+                            AliasStats = new AnalizeItemStats2Alias();
+                            AliasStats.Alias = AliasItem.Alias;
+                            AliasStats.AliasBarcode = AliasItem.AliasBarcode;
+                            AliasStats.OnHandQty = AliasItem.OnHandQty;
+                            AliasStats.LRCost = AliasItem.AltCost;
+                            AliasStats.Selling = AliasItem.AltSelling;
+                            AliasStats.SellingQtyYM1 = 0;
+                            AliasStats.SellingQtyYM2 = 0;
+                            AliasStats.SellingQtyYM3 = 0;
+                            AliasStats.SellingQtyYM4 = 0;
+                            AliasStats.SellingQtyYM5 = 0;
+                            AliasStats.SellingQtyYM6 = 0;
+                            AliasStats.SellingQtyYM7 = 0;
+                            AliasStats.SellingQtyYM8 = 0;
+                            AliasStats.SellingQtyYM9 = 0;
+                            AliasStats.SellingQtyYM10 = 0;
+                            AliasStats.SellingQtyYM11 = 0;
+                            AliasStats.SellingQtyYM12 = 0;
+                            AliasStats.SellingQtyTotal = 0;
+                            AIS.IA.Add(AliasStats);
                         }
                     }
 
@@ -1790,20 +1790,20 @@ namespace GalviZa
             string[] CS = ConnString.Split(';');
 
             // "host,1500" splits into host "host" and port "1500"; a Data Source without a comma
-            // throws when DS2[1] is read.
+            // throws when HostAndPort[1] is read.
             string DS = CS[0].Substring(12);
-            string[] DS2 = DS.Split(',');
-            DS = DS2[0];
-            string Port = DS2[1];
+            string[] HostAndPort = DS.Split(',');
+            DS = HostAndPort[0];
+            string Port = HostAndPort[1];
 
 
             // When the stored host already equals the IP text, the original string is returned
             // unchanged.
             if (DS.CompareTo(IP) != 0)
             {
-                string ASR = "Data Source=" + IP + "," + Port + ";";
+                string DataSource = "Data Source=" + IP + "," + Port + ";";
 
-                LConn = ASR + CS[1] + ";" + CS[2] + ";" + CS[3] + ";" + CS[4];
+                LConn = DataSource + CS[1] + ";" + CS[2] + ";" + CS[3] + ";" + CS[4];
             }
 
             return LConn;
@@ -1907,14 +1907,14 @@ namespace GalviZa
         public static bool IsPortOpen(string ConnectionString)
         {
             string DS = ConnectionString.Split(';')[0].Substring(12);
-            string[] DS2 = DS.Split(',');
-            DS = DS2[0];
+            string[] HostAndPort = DS.Split(',');
+            DS = HostAndPort[0];
             // The port text must be a whole number; Convert.ToInt32 throws otherwise.
-            int Port = Convert.ToInt32(DS2[1]);
+            int Port = Convert.ToInt32(HostAndPort[1]);
 
-            bool IsPO = NETDNS.PingHost(DS, Port);
+            bool IsOpen = NETDNS.PingHost(DS, Port);
 
-            return IsPO;
+            return IsOpen;
         }
     }
 }

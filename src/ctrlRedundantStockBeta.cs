@@ -19,7 +19,7 @@ namespace GalviZa
         List<RedundantReportItem> redundantReportItems = new List<RedundantReportItem>();
         List<RedundantReportItem> redundantReportItemsDetail = new List<RedundantReportItem>();
         DateTime DateFrom; DateTime DateTo;
-        GetRedundantReportRequest Trequest = new GetRedundantReportRequest();
+        GetRedundantReportRequest Request = new GetRedundantReportRequest();
         GetRedundantReportResponse Resp = new GetRedundantReportResponse();
 
         MelvinixMyBonus.PartnerTerminalService.PartnerPromotionListRequest req = new MelvinixMyBonus.PartnerTerminalService.PartnerPromotionListRequest();
@@ -34,7 +34,7 @@ namespace GalviZa
         MelvinixDataLib.Promotion Selectedprom = new MelvinixDataLib.Promotion();
         MelvinixDataLib.PromotionItem promItem = new MelvinixDataLib.PromotionItem();
         MelvinixDataLib.PromotionItem SelectedpromItem = new MelvinixDataLib.PromotionItem();
-        List<MelvinixMyBonus.clsPromotions.ListValue> Cmthds = new List<MelvinixMyBonus.clsPromotions.ListValue>();
+        List<MelvinixMyBonus.clsPromotions.ListValue> CalcMethods = new List<MelvinixMyBonus.clsPromotions.ListValue>();
         string CurrentCalcMethod = "PERV";
         string SelectedPromCalcMethod = "PERV";
         bool AddToMB = false;
@@ -75,8 +75,8 @@ namespace GalviZa
 
             bsSuppNameList.DataSource = MelvinixDataLib.SupplierLINQ.GetSupplierListNonStock();
 
-            Cmthds = MelvinixMyBonus.clsPromotions.GetCalcMethods();
-            bsCalcMethods.DataSource = Cmthds;
+            CalcMethods = MelvinixMyBonus.clsPromotions.GetCalcMethods();
+            bsCalcMethods.DataSource = CalcMethods;
             LoadPromList();
 
         }
@@ -108,15 +108,15 @@ namespace GalviZa
             pgpProcessStock.Visible = true;
             btnGetStock.Enabled = false;
 
-            Trequest = new GetRedundantReportRequest();
-            Trequest.BranchID = clsBranchInventory.GetBranchID();
-            Trequest.ByUser = "NA";
+            Request = new GetRedundantReportRequest();
+            Request.BranchID = clsBranchInventory.GetBranchID();
+            Request.ByUser = "NA";
             // Group, type and brand go as they are; RepRestService escapes the whole request for
             // the query string.
-            Trequest.InvGroup = GrpS;
-            Trequest.InvType = TpeS;
-            Trequest.InvBrand = BrnS;
-            Trequest.AllBranches = false;
+            Request.InvGroup = GrpS;
+            Request.InvType = TpeS;
+            Request.InvBrand = BrnS;
+            Request.AllBranches = false;
 
             Resp = await GetRedundantStock();
 
@@ -166,7 +166,7 @@ namespace GalviZa
 
         private async Task<GetRedundantReportResponse> GetRedundantStock()
         {
-            return await RepRestService.GetRedundantStock(Trequest);
+            return await RepRestService.GetRedundantStock(Request);
 
         }
 

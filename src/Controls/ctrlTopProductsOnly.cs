@@ -16,7 +16,7 @@ namespace GalviZa.Controls
         MelvinixCore.ctrInvDGTB InvDGTB = new MelvinixCore.ctrInvDGTB();
         List<clsBranchInventory.TopProduct> TopList = new List<clsBranchInventory.TopProduct>();
         List<clsBranchInventory.NewProducts> NewList = new List<clsBranchInventory.NewProducts>();
-        GetTopProductsRequest Trequest = new GetTopProductsRequest();
+        GetTopProductsRequest Request = new GetTopProductsRequest();
         GetTopProductsResponse Resp = new GetTopProductsResponse();
 
         // Radio group index 0..3 in the designer's order.
@@ -53,21 +53,21 @@ namespace GalviZa.Controls
 
             // The sales window of GetTopProducts starts one year back at query time.
             DateFrom = DateTime.Now.AddYears(-1);
-            Trequest = new GetTopProductsRequest();
-            Trequest.BranchID = clsBranchInventory.GetBranchID();
-            Trequest.ByUser = "NA";
-            Trequest.Group = GrpS;
-            Trequest.Type = TpeS;
-            Trequest.Brand = BrnS;
-            Trequest.Calibre = "*";
-            Trequest.ByItemCode = rgFilterBy.SelectedIndex != 0;
-            Trequest.Any = rgAllAny.SelectedIndex != 0;
-            Trequest.FilterString = Filter;
-            Trequest.IncludeLocal = false;
-            Trequest.NewProducts = WithNew;
-            Trequest.SO = StockOp;
+            Request = new GetTopProductsRequest();
+            Request.BranchID = clsBranchInventory.GetBranchID();
+            Request.ByUser = "NA";
+            Request.Group = GrpS;
+            Request.Type = TpeS;
+            Request.Brand = BrnS;
+            Request.Calibre = "*";
+            Request.ByItemCode = rgFilterBy.SelectedIndex != 0;
+            Request.Any = rgAllAny.SelectedIndex != 0;
+            Request.FilterString = Filter;
+            Request.IncludeLocal = false;
+            Request.NewProducts = WithNew;
+            Request.SO = StockOp;
 
-            Resp = await RepRestService.RequestTopProducts(Trequest);
+            Resp = await RepRestService.RequestTopProducts(Request);
 
             pgpProcessStock.Visible = false;
             btnSearch.Enabled = true;
